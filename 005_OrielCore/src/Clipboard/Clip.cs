@@ -1,5 +1,6 @@
 namespace Oriel.Core.Clipboard;
 
+/// <summary>One thing you copied — text, a link or a hex colour.</summary>
 public sealed record Clip(string Text, DateTime CopiedUtc, bool Pinned)
 {
     /// <summary>

@@ -2,9 +2,6 @@ using System.Text.RegularExpressions;
 
 namespace Oriel.Core.Clipboard;
 
-/// <summary>One thing you copied — text, a link or a hex colour.</summary>
-public sealed record Clip(string Text, DateTime CopiedUtc, bool Pinned);
-
 public enum ClipKind { Text, Link, Colour, Number, Code }
 
 /// <summary>

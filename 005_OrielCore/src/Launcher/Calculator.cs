@@ -28,10 +28,12 @@ public static class Calculator
 		try
 		{
 			var parser = new Parser(s);
-			result = parser.ParseExpression();
+			var value = parser.ParseExpression();
 			// A parse that stops early, as in "2+2)", is rejected, as is NaN or infinity from
 			// input like "1/0" or "sqrt(-1)".
-			return parser.AtEnd && !double.IsNaN(result) && !double.IsInfinity(result);
+			if (!parser.AtEnd || double.IsNaN(value) || double.IsInfinity(value)) return false;
+			result = value;
+			return true;
 		}
 		catch (FormatException)
 		{
