@@ -95,10 +95,11 @@ public static partial class DesktopControl
         // desktop.
         WithDesktopInner(Guid.Empty, d =>
         {
-            Call1(s_manager, CreateSlot, 0);
-            // The id is read straight after creation, so it is the current desktop's id at that
-            // moment.
-            result = CurrentId();
+            var hr = Call1(s_manager, CreateSlot, out var made);
+            if (hr < 0 || made == 0) return hr;
+            // The new desktop's own id: creating a desktop does not switch to it.
+            result = IdOf(made);
+            Release(made);
             return 0;
         });
         return result;
@@ -109,7 +110,7 @@ public static partial class DesktopControl
             Call2(s_manager, RemoveSlot, d, f))), false);
 
     public static Task<bool> SetWallpaperForAll(string path) => Run(() =>
-        WithDesktop(Guid.Empty, d => Call2(s_manager, WallpaperAllSlot, d, HString(path))), false);
+        WithDesktop(Guid.Empty, d => Call1(s_manager, WallpaperAllSlot, HString(path))), false);
 
     public static Task<bool> SetWallpaper(Guid desktop, string path) => Run(() =>
         WithDesktop(desktop, d => Call2(s_manager, WallpaperOneSlot, d, HString(path))), false);
@@ -120,7 +121,7 @@ public static partial class DesktopControl
         var ids = new List<Guid>();
         // A failing HRESULT or a null array yields null rather than an empty list, so callers can
         // tell failure from no desktops.
-        var hr = Call2(s_manager, GetDesktopsSlot, 0, out var array);
+        var hr = Call1(s_manager, GetDesktopsSlot, out var array);
         if (hr < 0 || array == 0) return null;
         try
         {
@@ -134,7 +135,7 @@ public static partial class DesktopControl
                 getAt(array, i, typeof(WindowsVirtualDesktop).GUID, out var obj);
                 // A null element is skipped, so the returned list may hold fewer ids than count.
                 if (obj == 0) continue;
-                IDispatch((void*)((*(void***)obj)[6]))(obj, out var id);
+                IDispatch((void*)((*(void***)obj)[GetIdSlot]))(obj, out var id);
                 ids.Add(id);
                 Release(obj);
             }

@@ -9,7 +9,8 @@ namespace Oriel.Native.Desktop;
 // behind a busy window.
 public static class FullscreenDetector
 {
-    static readonly HashSet<string> ShellClasses = new(StringComparer.Ordinal)
+    /// <summary>The shell's own surfaces: never fullscreen apps, and never app windows either.</summary>
+    internal static readonly HashSet<string> ShellClasses = new(StringComparer.Ordinal)
     {
         "Progman", "WorkerW", "Shell_TrayWnd", "Shell_SecondaryTrayWnd",
         "XamlExplorerHostIslandWindow", "MultitaskingViewFrame", "ForegroundStaging",

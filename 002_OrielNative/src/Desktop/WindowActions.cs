@@ -65,3 +65,9 @@ public static class KeyChord
     /// </summary>
     public static byte Letter(char c) => (byte)char.ToUpperInvariant(c);
 }
+
+/// <summary>The virtual-key codes the app's menus name, for KeyChord.Send.</summary>
+public static class VK
+{
+    public const byte Shift = 0x10, Control = 0x11, LeftWindows = 0x5B, F5 = 0x74, OemPeriod = 0xBE;
+}

@@ -30,7 +30,7 @@ internal static class ComUtil
 
     // Takes ownership of a CoTaskMem-allocated UTF-16 string: converts it to a
     // managed string and frees the block.
-    public static string TakeString(nint coTaskMemString)
+    public static string? TakeString(nint coTaskMemString)
     {
         // A zero pointer gives null without any free. Callers must handle null apart from an empty
         // string.

@@ -37,7 +37,7 @@ public static class AppCatalog
 
 			var bhid = BHID_EnumItems;
 			var riid = typeof(IEnumShellItems).GUID;
-			if (folder.BindToHandler(0, &bhid, &riid, out var enumPtr) < 0 || enumPtr is 0)
+			if (folder.BindToHandler(0, in bhid, in riid, out var enumPtr) < 0 || enumPtr is 0)
 				return apps;
 
 			var enumerator = ComUtil.Wrap<IEnumShellItems>(enumPtr);

@@ -1,0 +1,129 @@
+using Microsoft.Win32;
+using Oriel.Core;
+using Oriel.Core.Safety;
+
+namespace Oriel.Native.Platform;
+
+/// <summary>
+/// Dark mode and the desktop wallpaper, set the way the Settings app sets them. Each original is
+/// recorded before the first change so that it can be put back, and a change that is already in
+/// place writes nothing.
+/// </summary>
+public static class AppearanceController
+{
+    const string PersonalizeKey = @"Software\Microsoft\Windows\CurrentVersion\Themes\Personalize";
+    const string DesktopKey = @"Control Panel\Desktop";
+
+    /// <summary>Windows' own copy of the picture on show, which every new wallpaper overwrites.</summary>
+    static readonly string s_themes = Path.Combine(
+        Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Microsoft", "Windows", "Themes");
+
+    static readonly (string Name, string Entry)[] s_lightValues =
+    [
+        ("AppsUseLightTheme", BackupKeys.AppsUseLightTheme),
+        ("SystemUsesLightTheme", BackupKeys.SystemUsesLightTheme),
+    ];
+
+    public static void ApplyDarkMode(BackupStore backup)
+    {
+        using var key = Registry.CurrentUser.CreateSubKey(PersonalizeKey);
+        // A missing value reads as light, Windows' default.
+        var light = s_lightValues.Select(v => key.GetValue(v.Name) as int? ?? 1).ToArray();
+        if (light.All(v => v == 0)) return;
+        for (int i = 0; i < s_lightValues.Length; i++) backup.RecordOriginal(s_lightValues[i].Entry, light[i].ToString());
+        foreach (var (name, _) in s_lightValues) key.SetValue(name, 0, RegistryValueKind.DWord);
+        Win32.Broadcast("ImmersiveColorSet");
+        Log.Info("Dark mode on");
+    }
+
+    public static void RestoreDarkMode(BackupStore backup)
+    {
+        bool changed = false;
+        using var key = Registry.CurrentUser.CreateSubKey(PersonalizeKey);
+        foreach (var (name, entry) in s_lightValues)
+        {
+            if (!backup.TryGetOriginal(entry, out var original)) continue;
+            if (int.TryParse(original, out var value)) key.SetValue(name, value, RegistryValueKind.DWord);
+            backup.Forget(entry);
+            changed = true;
+        }
+        if (!changed) return;
+        Win32.Broadcast("ImmersiveColorSet");
+        Log.Info("Dark mode restored");
+    }
+
+    /// <summary>
+    /// Sets <paramref name="picture"/> as the wallpaper, filling every screen. The first time, a
+    /// copy of the picture on show goes into <paramref name="backupDir"/>: the original may be
+    /// Windows' transcoded copy, or a file the user deletes later.
+    /// </summary>
+    public static void ApplyWallpaper(BackupStore backup, string picture, string backupDir)
+    {
+        string? current = CurrentWallpaper();
+        if (string.Equals(current, picture, StringComparison.OrdinalIgnoreCase)) return;
+        using var desktop = Registry.CurrentUser.CreateSubKey(DesktopKey);
+        if (!backup.TryGetOriginal(BackupKeys.Wallpaper, out _))
+        {
+            string shown = current is not null && File.Exists(current) ? current : Path.Combine(s_themes, "TranscodedWallpaper");
+            if (File.Exists(shown))
+            {
+                Directory.CreateDirectory(backupDir);
+                string extension = Path.GetExtension(shown);
+                string copy = Path.Combine(backupDir, "wallpaper" + (extension.Length > 0 ? extension : ".jpg"));
+                File.Copy(shown, copy, overwrite: true);
+                backup.RecordOriginal(BackupKeys.WallpaperCopy, copy);
+            }
+            backup.RecordOriginal(BackupKeys.WallpaperStyle, desktop.GetValue("WallpaperStyle") as string ?? "");
+            backup.RecordOriginal(BackupKeys.TileWallpaper, desktop.GetValue("TileWallpaper") as string ?? "");
+            // Recorded last: it marks the whole set as taken.
+            backup.RecordOriginal(BackupKeys.Wallpaper, current ?? "");
+        }
+        // Style 10 is "Fill", untiled.
+        desktop.SetValue("WallpaperStyle", "10");
+        desktop.SetValue("TileWallpaper", "0");
+        SetWallpaper(picture);
+        Log.Info("Wallpaper set to " + Path.GetFileName(picture));
+    }
+
+    public static void RestoreWallpaper(BackupStore backup)
+    {
+        if (!backup.TryGetOriginal(BackupKeys.Wallpaper, out var original)) return;
+        backup.TryGetOriginal(BackupKeys.WallpaperCopy, out var copy);
+        using (var desktop = Registry.CurrentUser.CreateSubKey(DesktopKey))
+        {
+            foreach (var (name, entry) in new[] { ("WallpaperStyle", BackupKeys.WallpaperStyle), ("TileWallpaper", BackupKeys.TileWallpaper) })
+            {
+                if (!backup.TryGetOriginal(entry, out var value)) continue;
+                if (value.Length > 0) desktop.SetValue(name, value);
+                else desktop.DeleteValue(name, throwOnMissingValue: false);
+            }
+        }
+        // The original itself while it is still there and not Windows' own overwritten copy;
+        // otherwise the copy taken before the change. An empty original means no picture at all.
+        bool originalUsable = original.Length == 0
+            || (File.Exists(original) && !original.StartsWith(s_themes, StringComparison.OrdinalIgnoreCase));
+        SetWallpaper(originalUsable || !File.Exists(copy) ? original : copy);
+        foreach (var entry in new[] { BackupKeys.WallpaperStyle, BackupKeys.TileWallpaper, BackupKeys.WallpaperCopy, BackupKeys.Wallpaper })
+            backup.Forget(entry);
+        Log.Info("Wallpaper restored");
+    }
+
+    /// <summary>The picture on the desktop now, or null when there is none.</summary>
+    public static unsafe string? CurrentWallpaper()
+    {
+        const int capacity = 1024;
+        char* buffer = stackalloc char[capacity];
+        if (!Win32.SystemParametersInfoW(Win32.SPI_GETDESKWALLPAPER, capacity, buffer, 0)) return null;
+        var path = new string(buffer);
+        return path.Length > 0 ? path : null;
+    }
+
+    static unsafe void SetWallpaper(string path)
+    {
+        fixed (char* value = path)
+        {
+            if (!Win32.SystemParametersInfoW(Win32.SPI_SETDESKWALLPAPER, 0, value, Win32.SPIF_UPDATEINIFILE | Win32.SPIF_SENDCHANGE))
+                Log.Warn("Windows did not take the wallpaper " + path);
+        }
+    }
+}
