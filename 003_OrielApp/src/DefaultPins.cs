@@ -1,3 +1,4 @@
+using Oriel.Core;
 using Oriel.Core.Settings;
 using Oriel.Native.Shell;
 

@@ -34,7 +34,7 @@ public static class Program
             Log.Init(AppPaths.LogDir, "snapshot");
             App.SnapshotDir = args[1];
             ComWrappersSupport.InitializeComWrappers();
-            Application.Start(_ => { SynchronizationContext.SetSynchronizationContext(new DispatcherQueueSynchronizationContext(DispatcherQueue.GetForCurrentThread())); _ = new App(); });
+            Application.Start(_ => { SynchronizationContext.SetSynchronizationContext(new DispatcherQueueSynchronizationContext(DispatcherQueue.GetForCurrentThread())); new App(); });
             return 0;
         }
 
@@ -77,7 +77,7 @@ public static class Program
         Application.Start(_ =>
         {
             SynchronizationContext.SetSynchronizationContext(new DispatcherQueueSynchronizationContext(DispatcherQueue.GetForCurrentThread()));
-            _ = new App();
+            new App();
         });
         return 0;
     }

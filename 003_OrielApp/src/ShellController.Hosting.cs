@@ -95,7 +95,7 @@ internal sealed partial class ShellController
         // Always rewritten so the machine record survives even if it was missing.
         TrialRecord.Write(started);
         Log.Info($"Oriel Pro: {Pro.State}{(Pro.State == ProState.Trial ? " (" + Pro.TrialText + ")" : "")}");
-        if (Pro.State == ProState.Expired)
+        if (Pro.State == ProState.TrialEnded)
         {
             // Locked out means no surfaces, but the account still starts so that a licence can
             // arrive from it.

@@ -23,7 +23,7 @@ internal sealed partial class ShellController
     private void CheckTrial()
     {
         // Only an expired trial restarts; a restart with --after then starts locked out.
-        if (_lockedOut || _stopping || Pro.State is not ProState.Expired) return;
+        if (_lockedOut || _stopping || Pro.State is not ProState.TrialEnded) return;
         Log.Info("The free trial has ended");
         RestartOriel("trial ended");
     }
@@ -61,7 +61,7 @@ internal sealed partial class ShellController
     {
         _lastPro = Pro.HasPro;
         // The notice is shown only once.
-        if (Pro.State != ProState.Expired || Settings.Pro.TrialEndNoticeShown) return;
+        if (Pro.State != ProState.TrialEnded || Settings.Pro.TrialEndNoticeShown) return;
         Settings.Pro.TrialEndNoticeShown = true;
         SaveSettings();
         ApplyProFeatures();

@@ -53,8 +53,8 @@ internal sealed partial class ShellController
     /// <summary>The sky for the live scenes: some themes always have the same one.</summary>
     private WallpaperVariant SceneSky => Settings.Appearance.Theme switch
     {
-        OrielTheme.Midnight => WallpaperVariant.Night,
-        OrielTheme.Meadow or OrielTheme.Harbour => WallpaperVariant.Day,
+        OrielTheme.Aurora => WallpaperVariant.Night,
+        OrielTheme.Ocean or OrielTheme.Dunes => WallpaperVariant.Day,
         _ => CurrentSky,
     };
 
@@ -180,8 +180,8 @@ internal sealed partial class ShellController
         if (Settings.HideWindowsTaskbar) SetTaskbarHidden(true);
 
         _brightness = new BrightnessService(
-            getDim: () => Settings.Display.Dim,
-            setDim: dim => { Settings.Display.Dim = dim; SaveSettingsSoon(); },
+            readSavedDim: () => Settings.Display.Dim,
+            saveDim: dim => { Settings.Display.Dim = dim; SaveSettingsSoon(); },
             false, () => Pro.HasPro);
         _brightness.RefreshAsync(); // discover DDC displays once, off the UI thread
 
@@ -221,7 +221,7 @@ internal sealed partial class ShellController
             // The account syncs once an hour
             _accountTicks++;
             // Twelve ticks of five minutes make one hour.
-            if (_accountTicks % 12 == 0 && Account?.SignedIn == true) Account.SyncAsync(interactive: false);
+            if (_accountTicks % 12 == 0 && Account?.SignedIn == true) Account.SyncAsync(firstSignIn: false);
         };
         _wallpaperTimer.Start();
         ApplySceneOfTheDay();
@@ -342,7 +342,7 @@ internal sealed partial class ShellController
     {
         if (_stopping || !_surfacesStarted) return;
         bool wanted = Settings.Appearance.SkyLife && Pro.HasPro && Settings.Appearance.OrielWallpaper
-            && Settings.Appearance.Theme != OrielTheme.Default && !_locked;
+            && Settings.Appearance.Theme != OrielTheme.LivingSky && !_locked;
         foreach (var display in Displays.All())
         {
             // covered is true when a scene should show, that is wanted and the screen is not
@@ -356,6 +356,7 @@ internal sealed partial class ShellController
             }
             scene.SetTheme(Settings.Appearance.Theme, display);
             scene.SetVisible(covered);
+            scene.KeepAtBottom();
         }
     }
 

@@ -161,10 +161,10 @@ internal sealed partial class ShellController
             {
                 // Task View can grab focus again after it opens, so every panel guards its focus
                 // and the lead panel takes it back.
-                foreach (var overview in _overviews) overview.GuardFocus(readyMs: 1500);
+                foreach (var overview in _overviews) overview.GuardFocus(ms: 1500);
                 _overviewLead?.TakeFocus();
             }
-            else _overviews.FirstOrDefault(o => o.IsOpen)?.Dismiss();
+            else _overviews.FirstOrDefault(o => o.IsOpen)?.Dismiss(null);
             return;
         }
 
@@ -228,9 +228,9 @@ internal sealed partial class ShellController
             Log.Info($"Hot corner: {action}");
             switch (action)
             {
-                case HotCornerAction.AllApps: ShowOverview(); break;
+                case HotCornerAction.Overview: ShowOverview(); break;
                 // 0x5B is the left Windows key, so this sends Win+D.
-                case HotCornerAction.AllDesktops: KeyChord.Send(0x5B, KeyChord.Letter('D')); break;
+                case HotCornerAction.Desktop: KeyChord.Send(0x5B, KeyChord.Letter('D')); break;
                 case HotCornerAction.Search: ToggleLauncher(); break;
                 case HotCornerAction.Lock: LockScreenNow(); break;
                 case HotCornerAction.Rest: ShowRest(); break;
@@ -247,7 +247,7 @@ internal sealed partial class ShellController
         CloseTaskViewIfInFront();
         // A second sighting within 450 ms of the last swap only closes Task View and does not open
         // another overview.
-        if (OverviewOpen) { foreach (var overview in _overviews) overview.GuardFocus(readyMs: 1500); }
+        if (OverviewOpen) { foreach (var overview in _overviews) overview.GuardFocus(ms: 1500); }
         else if (NowMs - _taskViewSwapAt > 450)
         {
             _taskViewSwapAt = NowMs;
@@ -402,7 +402,7 @@ internal sealed partial class ShellController
             // The first window of each app fixes that app's place in the order.
             if (rows.TryGetValue(key, out var windows)) windows.Add(window);
             else { rows[key] = windows = [window]; order.Add(new SwitchApp(key, windows,
-                Name: settings ? "Oriel Settings" : null, Path: settings ? Environment.ProcessPath : null)); }
+                FallbackName: settings ? "Oriel Settings" : null, IconPath: settings ? Environment.ProcessPath : null)); }
         }
         return order;
     }
@@ -467,7 +467,7 @@ internal sealed partial class ShellController
     {
         Account ??= new AccountService(this, _ui);
         // Sync once the network is surely there, then let the timer do the rest
-        if (Account.SignedIn) Delay.Run(_ui, 5000, () => Account.SyncAsync(interactive: false));
+        if (Account.SignedIn) Delay.Run(_ui, 5000, () => Account.SyncAsync(firstSignIn: false));
     }
 
     /// <summary>The account holds the licence too. A licence that arrives is activated like any entered key,

@@ -61,7 +61,7 @@ internal static class SnapshotRunner
             bar.UpdateGlass();
             // A UIElement can sit in only one tree at a time. The window's content is taken out
             // before it goes into the host, and the window is closed only after the render.
-            var barRoot = Detach(bar);
+            var barRoot = (FrameworkElement)Detach(bar);
             await Render(dir, "topbar", 1280, 140, wallpaper, host =>
             {
                 // At 30 high and pinned to the top, the bar covers only part of the 140 high
@@ -83,7 +83,7 @@ internal static class SnapshotRunner
             {
                 var clock = new DesktopWidgetsWindow(() => shell.Settings.Widgets);
                 clock.ApplyStyle();
-                var clockRoot = Detach(clock);
+                var clockRoot = (FrameworkElement)Detach(clock);
                 await Render(dir, name, 1280, 720, Asset(file), host =>
                 {
                     host.Children.Add(Birds(560, 200, colour, new Thickness(170, birdsTop, 0, 0)));
@@ -163,7 +163,7 @@ internal static class SnapshotRunner
 
             // The first-run welcome, before anything has been learned.
             var welcome = new WelcomeWindow();
-            var welcomeRoot = welcome.PreparePreview();
+            var welcomeRoot = (FrameworkElement)welcome.PreparePreview();
             await Render(dir, "welcome", 520, 180, null, host =>
             {
                 welcomeRoot.Width = 380;
@@ -224,8 +224,8 @@ internal static class SnapshotRunner
             // in for a live handle.
             var apps = systemApps.Take(6).Select(a => new SwitchApp(a.File,
                 new[] { new WindowInfo(0, a.Name, 0, a.Exe, a.Aumid, false) },
-                a.Name)).ToList();
-            var switcherRoot = switcher.PreparePreview(apps);
+                a.Name, IconPath: null)).ToList();
+            var switcherRoot = (FrameworkElement)switcher.PreparePreview(apps);
             // This wait gives the switcher time before capture, since Render's own wait starts
             // only after the host is built.
             await Task.Delay(1500);
@@ -342,7 +342,7 @@ internal static class SnapshotRunner
         // machine's byte order.
         var pixels = new uint[width * height];
         // A fixed seed gives the same flock in every run, so repeated snapshots match.
-        var flock = Flock.Create(new Random(7));
+        var flock = Flock.Create(new Random(7), scale: 1.0);
         foreach (var bird in flock.Birds)
         {
             SkyPainter.Bird(pixels, width, height, width / 2.0 + bird.OffsetX,
@@ -352,7 +352,7 @@ internal static class SnapshotRunner
         using (var stream = bitmap.PixelBuffer.AsStream())
         {
             var bytes = new byte[pixels.Length * 4];
-            Buffer.BlockCopy(pixels, 0, bytes, 0, bytes.Length);
+            System.Buffer.BlockCopy(pixels, 0, bytes, 0, bytes.Length);
             stream.Write(bytes, 0, bytes.Length);
         }
         // Invalidate is needed so the bitmap picks up the pixels written into its buffer.

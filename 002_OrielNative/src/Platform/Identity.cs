@@ -120,14 +120,23 @@ public static class UserAccount
     /// <summary>The account picture file Windows keeps for this user, the size nearest 448 pixels; null without one.</summary>
     public static string? PicturePath()
     {
-        string? sid = WindowsIdentity.GetCurrent().User?.Value;
-        if (sid is null) return null;
-        using var pictures = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\AccountPicture\Users\" + sid);
-        if (pictures is null) return null;
-        return pictures.GetValueNames()
-            .Where(name => name.StartsWith("Image", StringComparison.Ordinal) && int.TryParse(name.AsSpan(5), out _))
-            .OrderBy(name => Math.Abs(int.Parse(name.AsSpan(5)) - 448))
-            .Select(name => pictures.GetValue(name) as string)
-            .FirstOrDefault(path => path is not null && File.Exists(path));
+        try
+        {
+            string? sid = WindowsIdentity.GetCurrent().User?.Value;
+            if (sid is null) return null;
+            using var pictures = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\AccountPicture\Users\" + sid);
+            if (pictures is null) return null;
+            return pictures.GetValueNames()
+                .Where(name => name.StartsWith("Image", StringComparison.Ordinal) && int.TryParse(name.AsSpan(5), out _))
+                .OrderBy(name => Math.Abs(int.Parse(name.AsSpan(5)) - 448))
+                .Select(name => pictures.GetValue(name) as string)
+                .FirstOrDefault(path => path is not null && File.Exists(path));
+        }
+        catch (Exception ex)
+        {
+            // A key this user may not read only costs the picture; the monogram stands in.
+            Log.Warn("Account picture unavailable", ex);
+            return null;
+        }
     }
 }

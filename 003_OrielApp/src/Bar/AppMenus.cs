@@ -148,7 +148,7 @@ internal sealed class AppMenus
     private IEnumerable<MenuFlyoutItemBase> WindowItems()
     {
         // At most nine windows are listed, in the order the enumeration returns them.
-        var handles = EnumerateWindows.AllWindows().Take(9).ToList();
+        var handles = new WindowEnumerator().Snapshot().Take(9).ToList();
         if (handles.Count == 0)
         {
             yield return new MenuFlyoutItem { Text = "No open windows", IsEnabled = false };
@@ -172,7 +172,7 @@ internal sealed class AppMenus
                 yield return Item("Close front window", null, () => WindowActions.Close(w.Handle));
             yield return new MenuFlyoutSeparator();
             foreach (var h in handles)
-                yield return Item(h.Label, null, () => WindowActions.Activate(h.Handle));
+                yield return Item(h.Title, null, () => WindowActions.Activate(h.Handle));
         }
     }
 

@@ -24,7 +24,7 @@ internal sealed class ClipPanel : StackPanel
     static readonly SolidColorBrush Warm = new(Color.FromArgb(255, 255, 196, 160));
     static readonly SolidColorBrush RowFill = new(Color.FromArgb(22, 255, 255, 255));
     static readonly SolidColorBrush RowHover = new(Color.FromArgb(42, 255, 255, 255));
-    static readonly SolidColorBrush Clear = new(Colors.Transparent);
+    static readonly SolidColorBrush Clear = new(Microsoft.UI.Colors.Transparent);
 
     readonly ClipHistory _history;
     readonly Action<string> _paste;

@@ -3,4 +3,4 @@ namespace Oriel.App.Display;
 /// <summary>
 /// AudioEndpoint may be null; Connected is taken as given.
 /// </summary>
-sealed record BluetoothItem(string Name, BluetoothKind Kind, bool Connected, string? AudioEndpoint);
+sealed record BluetoothItem(string Name, BluetoothKind Kind, bool Connected, string? AudioEndpoint = null);

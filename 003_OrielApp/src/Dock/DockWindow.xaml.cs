@@ -444,6 +444,106 @@ public sealed partial class DockWindow : Window
                 : new DockSlot(false, SeparatorSlot);
     }
 
+    /// <summary>
+    /// One frame: every scale eases toward what DockMath asks for the pointer, and bounces run on.
+    /// While a menu is open the dock keeps the shape it had under the pointer. False once nothing moves.
+    /// </summary>
+    private bool Step(double dt)
+    {
+        Span<DockSlot> slots = stackalloc DockSlot[_items.Count];
+        Span<double> targets = stackalloc double[_items.Count];
+        FillSlots(slots);
+        DockMath.TargetScales(slots, BaseSize, MaxScale, _hovering || _menuOpen ? _anchor : null, targets);
+        var moving = StepBounces();
+        for (var i = 0; i < _items.Count; i++)
+        {
+            var item = _items[i];
+            // Within a thousandth it snaps, so the dock comes to rest instead of easing for ever.
+            item.Scale = Math.Abs(item.Scale - targets[i]) < 0.001 ? targets[i] : DockMath.Approach(item.Scale, targets[i], dt);
+            moving |= item.Scale != targets[i];
+        }
+        Layout();
+        return moving;
+    }
+
+    /// <summary>
+    /// Places the shelf, icons, dots, separators and the hovered icon's label for the current
+    /// scales, centred on the window and resting on the bottom margin; lines the frost up behind
+    /// the shelf and hands the covered area to the hit region.
+    /// </summary>
+    private void Layout()
+    {
+        // Frost can change before the first PlaceAt, when there is no size to lay out in.
+        if (_width <= 0) return;
+        Span<DockSlot> slots = stackalloc DockSlot[_items.Count];
+        FillSlots(slots);
+        var total = 0.0;
+        for (var i = 0; i < slots.Length; i++)
+            total += _items[i].SlotWidth = DockMath.SlotWidth(slots[i], _items[i].Scale, BaseSize);
+
+        var barBottom = _height - BottomMargin;
+        var barTop = barBottom - BarHeight;
+        var barLeft = Centre - total / 2 - BarInset;
+        var top = barTop;
+        var x = Centre - total / 2;
+        foreach (var item in _items)
+        {
+            item.CentreX = x + item.SlotWidth / 2;
+            x += item.SlotWidth;
+            if (item.Line is { } line)
+            {
+                item.Top = barTop;
+                line.Height = BaseSize * 0.7;
+                Canvas.SetLeft(line, item.CentreX - 0.5);
+                Canvas.SetTop(line, barTop + PadTop + BaseSize * 0.15);
+                continue;
+            }
+            var size = BaseSize * item.Scale;
+            item.Top = barBottom - PadBottom - size - item.BounceOffset;
+            top = Math.Min(top, item.Top);
+            if (item.Icon is { } icon)
+            {
+                icon.Width = icon.Height = size;
+                Canvas.SetLeft(icon, item.CentreX - size / 2);
+                Canvas.SetTop(icon, item.Top);
+            }
+            if (item.Dot is { } dot)
+            {
+                dot.Visibility = item.IsRunning ? Visibility.Visible : Visibility.Collapsed;
+                Canvas.SetLeft(dot, item.CentreX - 2);
+                Canvas.SetTop(dot, barBottom - 6);
+            }
+        }
+
+        foreach (var layer in new FrameworkElement[] { Bar, BarTint, Sheen })
+        {
+            layer.Width = total + 2 * BarInset;
+            layer.Height = BarHeight;
+            Canvas.SetLeft(layer, barLeft);
+            Canvas.SetTop(layer, barTop);
+        }
+        Bar.Background ??= _frost;
+        Oriel.App.Display.Frost.Position(_frost, _winX + barLeft, _winY + barTop, _screenW, _screenH);
+
+        Rect? label = null;
+        if (_hover is { Icon: not null } hover && _hovering && !_menuOpen)
+        {
+            LabelText.Text = hover.Name;
+            Label.Visibility = Visibility.Visible;
+            Label.Measure(new Size(double.PositiveInfinity, double.PositiveInfinity));
+            var (w, h) = (Label.DesiredSize.Width, Label.DesiredSize.Height);
+            var left = Math.Clamp(hover.CentreX - w / 2, 4, Math.Max(4, _width - w - 4));
+            Canvas.SetLeft(Label, left);
+            Canvas.SetTop(Label, hover.Top - h - 6);
+            label = new Rect(left, hover.Top - h - 6, w, h);
+        }
+        else Label.Visibility = Visibility.Collapsed;
+
+        // The region runs from the tallest icon down to the window's bottom, so the very edge of
+        // the screen still reaches the dock.
+        UpdateHitRegion(new Rect(barLeft, top, total + 2 * BarInset, _height - top), label);
+    }
+
     private void UpdateHitRegion(Rect shelf, Rect? label)
     {
         var a = ToPixels(shelf);

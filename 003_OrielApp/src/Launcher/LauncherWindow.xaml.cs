@@ -103,7 +103,7 @@ public sealed partial class LauncherWindow : Window
         FocusQuery();
         // Focus is requested again at low priority because the first attempt can run before
         // activation has settled.
-        DispatcherQueue.TryEnqueue(DispatcherQueuePriority.Low, FocusQuery);
+        DispatcherQueue.TryEnqueue(Microsoft.UI.Dispatching.DispatcherQueuePriority.Low, FocusQuery);
         Motion.PopIn(Panel, 200);
         Log.Info($"Search opened (hwnd 0x{_hwnd:X}, has focus: {WindowActions.Foreground == _hwnd}, visible: {AppWindow.IsVisible})");
     }

@@ -3,11 +3,6 @@ namespace Oriel.App.Launcher;
 using Oriel.Native.Shell;
 
 /// <summary>
-/// Kind picks the key hint shown for a row.
-/// </summary>
-internal enum LauncherKind { App, WebSearch, Calculator, File, Web }
-
-/// <summary>
 /// One launcher row. <see cref="Run"/> is the module's action for it.
 /// </summary>
 public sealed class LauncherItem : System.ComponentModel.INotifyPropertyChanged

@@ -644,7 +644,7 @@ internal sealed class OverviewWindow : Window
         // it is held at 92%.
         var small = Math.Clamp(Math.Min(172.5 / t.To.W, 100.0 / t.To.H), 0.12, 0.6);
         var s = held + (small - held) * t.Small;
-        var w = t.To.W * s, h = t.To.H * s;
+        double w = t.To.W * s, h = t.To.H * s;
         // The grab fractions keep the point that was pressed under the pointer as the rect
         // resizes.
         return new LayoutRect(_pointer.X - _grabX * w, _pointer.Y - _grabY * h, w, h);

@@ -7,5 +7,5 @@ using Oriel.Native.Desktop;
 internal sealed record SwitchApp(
 	string Key,
 	IReadOnlyList<WindowInfo> Windows,
-	string FallbackName,
-	string IconPath);
+	string? FallbackName,
+	string? IconPath);

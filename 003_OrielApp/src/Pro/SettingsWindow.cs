@@ -358,8 +358,8 @@ sealed class SettingsWindow : Window
         // Eased title and content: the page arrives, it doesn't jump.
         if (pageChanged && _scroller.Content is FrameworkElement content)
         {
-            Motion.SlideIn(content, dy: forward ? 16 : -16, ms: 260);
-            Motion.SlideIn(_pageTitle, dx: forward ? 10 : -10, ms: 220);
+            Motion.SlideIn(content, fromY: forward ? 16 : -16, durationMs: 260);
+            Motion.SlideIn(_pageTitle, fromY: 0, durationMs: 220, fromX: forward ? 10 : -10);
         }
     }
 
@@ -486,9 +486,9 @@ sealed class SettingsWindow : Window
     {
         AppearanceSettings look = _shell.Settings.Appearance;
         bool pro = _shell.Pro.HasPro;
-        // The Living sky text depends on the Orange theme being chosen; any other scene gets the
+        // The Living sky text depends on the Living sky theme being chosen; any other scene gets the
         // hint to choose it.
-        bool liveFree = look.Theme == Core.Appearance.OrielTheme.Orange;
+        bool liveFree = look.Theme == Core.Appearance.OrielTheme.LivingSky;
         return Page(
             Caption("SCENE"),
             ThemeGallery(look),
@@ -1060,7 +1060,7 @@ sealed class SettingsWindow : Window
             },
             new TextBlock
             {
-                Text = pro.State == ProState.Expired
+                Text = pro.State == ProState.TrialEnded
                     ? "Bring your Oriel desktop back. Pay once, keep it forever."
                     : "Your desktop, alive. Pay once, keep it forever.",
                 FontSize = 16,

@@ -76,14 +76,14 @@ internal sealed class DesktopWidgetsWindow : Window
 
         var place = s.ClockPlace switch
         {
-            ClockPlace.Left => HorizontalAlignment.Left,
-            ClockPlace.Center => HorizontalAlignment.Center,
+            ClockPlace.TopLeft => HorizontalAlignment.Left,
+            ClockPlace.Centre => HorizontalAlignment.Center,
             _ => HorizontalAlignment.Right,
         };
         var align = s.ClockPlace switch
         {
-            ClockPlace.Left => TextAlignment.Left,
-            ClockPlace.Center => TextAlignment.Center,
+            ClockPlace.TopLeft => TextAlignment.Left,
+            ClockPlace.Centre => TextAlignment.Center,
             _ => TextAlignment.Right,
         };
 
@@ -124,14 +124,14 @@ internal sealed class DesktopWidgetsWindow : Window
         var margin = (int)(56 * display.Scale);
         var x = s.ClockPlace switch
         {
-            ClockPlace.Left => display.WorkArea.Left + margin,
-            ClockPlace.Center => display.Bounds.Left + (display.Bounds.Width - width) / 2,
+            ClockPlace.TopLeft => display.WorkArea.Left + margin,
+            ClockPlace.Centre => display.Bounds.Left + (display.Bounds.Width - width) / 2,
             _ => display.WorkArea.Right - width - margin,
         };
 
         // Centred sits 14% down the monitor; the corner positions sit 40 px (scaled) below the
         // work-area top.
-        var y = s.ClockPlace == ClockPlace.Center
+        var y = s.ClockPlace == ClockPlace.Centre
             ? display.Bounds.Top + (int)(display.Bounds.Height * 0.14)
             : display.WorkArea.Top + (int)(40 * display.Scale);
 
@@ -167,7 +167,7 @@ internal sealed class DesktopWidgetsWindow : Window
             // Always back in step — if a fade-out was part way down when it was asked back up, it
             // would otherwise come back faint.
             _panel.Opacity = 1;
-            Motion.Entrance(_panel);
+            Motion.Entrance([_panel]);
         }
         else
         {

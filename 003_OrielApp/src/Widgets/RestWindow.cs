@@ -205,7 +205,7 @@ internal sealed class RestWindow : Window
         _hint.Opacity = 1;
         // Shown without activation first, then raised and explicitly activated so keyboard input
         // reaches the root.
-        AppWindow.Show(doNotActivate: true);
+        AppWindow.Show(activateWindow: false);
         ZOrder.ToFront(_hwnd);
         Activate();
         WindowActions.Activate(_hwnd);

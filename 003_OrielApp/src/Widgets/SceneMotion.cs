@@ -44,7 +44,7 @@ internal sealed class SceneMotion
         var info = Themes.Get(theme);
         switch (theme)
         {
-            case OrielTheme.Ethereal:
+            case OrielTheme.Aurora:
                 // Veils drifting over the scene, then stars above the horizon.
                 // (Drift amounts are screen fractions.)
                 Veil(w * 0.18, h * 0.24, w * 0.55, h * 0.20, Color.FromArgb(90, 70, 230, 160), 21.0, w * 0.06);
@@ -55,14 +55,14 @@ internal sealed class SceneMotion
                 Stars(w, h * (info.Horizon - 0.12), 46);
                 break;
 
-            case OrielTheme.Oceanis:
+            case OrielTheme.Ocean:
                 // Glints come first so the sun's breathing glow is drawn over them.
                 Glints(w, h, info.SunX, info.Horizon, 80);
                 Breath(w * info.SunX, h * info.Horizon, w * 0.30, h * 0.06, Color.FromArgb(80, 255, 200, 150), 7.0);
                 Stars(w, h * 0.3, 14);
                 break;
 
-            case OrielTheme.Thalassa:
+            case OrielTheme.Dunes:
                 Breath(w * info.SunX, h * info.SunY, w * 0.20, h * 0.16, Color.FromArgb(72, 255, 210, 140), 9.0);
                 Sand(w, h, 54);
                 break;
