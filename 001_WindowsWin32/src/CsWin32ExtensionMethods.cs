@@ -28,11 +28,11 @@ internal struct __float_1025
     internal readonly int Length => SpanLength;
 
     /// <inheritdoc cref="__float_16.AsSpan()"/>
-    [System.Diagnostics.CodeAnalysis.UnscopedRef]
+    [global::System.Diagnostics.CodeAnalysis.UnscopedRef]
     internal unsafe Span<float> AsSpan() => MemoryMarshal.CreateSpan(ref this.Value[0], SpanLength);
 
     /// <inheritdoc cref="__float_16.AsReadOnlySpan()"/>
-    [System.Diagnostics.CodeAnalysis.UnscopedRef]
+    [global::System.Diagnostics.CodeAnalysis.UnscopedRef]
     internal readonly unsafe ReadOnlySpan<float> AsReadOnlySpan() => MemoryMarshal.CreateReadOnlySpan(ref Unsafe.AsRef(in this.Value[0]), SpanLength);
 
     /// <inheritdoc cref="__float_16.Equals(ReadOnlySpan{float})"/>
@@ -76,11 +76,11 @@ internal struct __float_4
     internal readonly int Length => SpanLength;
 
     /// <inheritdoc cref="__float_16.AsSpan()"/>
-    [System.Diagnostics.CodeAnalysis.UnscopedRef]
+    [global::System.Diagnostics.CodeAnalysis.UnscopedRef]
     internal unsafe Span<float> AsSpan() => MemoryMarshal.CreateSpan(ref this.Value[0], SpanLength);
 
     /// <inheritdoc cref="__float_16.AsReadOnlySpan()"/>
-    [System.Diagnostics.CodeAnalysis.UnscopedRef]
+    [global::System.Diagnostics.CodeAnalysis.UnscopedRef]
     internal readonly unsafe ReadOnlySpan<float> AsReadOnlySpan() => MemoryMarshal.CreateReadOnlySpan(ref Unsafe.AsRef(in this.Value[0]), SpanLength);
 
     /// <inheritdoc cref="__float_16.Equals(ReadOnlySpan{float})"/>
@@ -123,11 +123,11 @@ internal struct __float_6
     internal readonly int Length => SpanLength;
 
     /// <inheritdoc cref="__float_16.AsSpan()"/>
-    [System.Diagnostics.CodeAnalysis.UnscopedRef]
+    [global::System.Diagnostics.CodeAnalysis.UnscopedRef]
     internal unsafe Span<float> AsSpan() => MemoryMarshal.CreateSpan(ref this.Value[0], SpanLength);
 
     /// <inheritdoc cref="__float_16.AsReadOnlySpan()"/>
-    [System.Diagnostics.CodeAnalysis.UnscopedRef]
+    [global::System.Diagnostics.CodeAnalysis.UnscopedRef]
     internal readonly unsafe ReadOnlySpan<float> AsReadOnlySpan() => MemoryMarshal.CreateReadOnlySpan(ref Unsafe.AsRef(in this.Value[0]), SpanLength);
 
     /// <inheritdoc cref="__float_16.Equals(ReadOnlySpan{float})"/>
@@ -177,14 +177,14 @@ internal struct __char_32
     /// Gets a span over the inline array.
     /// </summary>
     /// <returns>The span.</returns>
-    [System.Diagnostics.CodeAnalysis.UnscopedRef]
+    [global::System.Diagnostics.CodeAnalysis.UnscopedRef]
     internal unsafe Span<char> AsSpan() => MemoryMarshal.CreateSpan(ref this.Value[0], SpanLength);
 
     /// <summary>
     /// Gets a read-only span over the inline array.
     /// </summary>
     /// <returns>The span.</returns>
-    [System.Diagnostics.CodeAnalysis.UnscopedRef]
+    [global::System.Diagnostics.CodeAnalysis.UnscopedRef]
     internal readonly unsafe ReadOnlySpan<char> AsReadOnlySpan() => MemoryMarshal.CreateReadOnlySpan(ref Unsafe.AsRef(in this.Value[0]), SpanLength);
 
     /// <inheritdoc cref="IStructuralEquatable.Equals(object?, IEqualityComparer)"/>

@@ -14,7 +14,6 @@ using global::System.Runtime.Versioning;
 using global::System.Text;
 using global::Windows.Win32.Foundation;
 using global::Windows.Win32.System.Com;
-using global::WinRT;
 
 using global::System.Runtime.CompilerServices;
 

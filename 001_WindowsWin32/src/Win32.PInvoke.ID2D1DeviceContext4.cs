@@ -321,11 +321,11 @@ internal static class Graphics_Direct2D_ID2D1DeviceContext4_Extensions
                 {
                     if (extents.Length < 3)
                     {
-                        throw new System.ArgumentException();
+                        throw new global::System.ArgumentException();
                     }
                     if (strides.Length < 2)
                     {
-                        throw new System.ArgumentException();
+                        throw new global::System.ArgumentException();
                     }
 
                     return @this.CreateLookupTable3D(precision, pextents, pdata, (uint)data.Length, pstrides, lookupTable);

@@ -17,7 +17,6 @@ namespace Windows.Win32
         }
     }
 
-    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
     internal unsafe static partial class Graphics_DirectWrite_IDWriteTextLayout_Extensions
     {
         /// <summary>
@@ -34,7 +33,6 @@ namespace Windows.Win32
         }
     }
 
-    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
     internal unsafe static partial class Graphics_DirectWrite_IDWriteTextLayout_Extensions
     {
         /// <summary>
@@ -53,7 +51,6 @@ namespace Windows.Win32
         }
     }
 
-    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
     internal unsafe static partial class Graphics_DirectWrite_IDWriteTextLayout_Extensions
     {
         /// <summary>
@@ -72,7 +69,6 @@ namespace Windows.Win32
         }
     }
 
-    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
     internal unsafe static partial class Graphics_DirectWrite_IDWriteTextLayout_Extensions
     {
         /// <summary>
@@ -90,7 +86,6 @@ namespace Windows.Win32
         }
     }
 
-    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
     internal unsafe static partial class Graphics_DirectWrite_IDWriteTextLayout_Extensions
     {
         /// <summary>
@@ -107,7 +102,6 @@ namespace Windows.Win32
         }
     }
 
-    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
     internal unsafe static partial class Graphics_DirectWrite_IDWriteTextLayout_Extensions
     {
         internal static global::Windows.Win32.Foundation.HRESULT GetFontWeight(this global::Windows.Win32.Graphics.DirectWrite.IDWriteTextLayout.Interface @this, uint currentPosition, out global::Windows.Win32.Graphics.DirectWrite.DWRITE_FONT_WEIGHT fontWeight, global::Windows.Win32.Graphics.DirectWrite.DWRITE_TEXT_RANGE* textRange)
@@ -120,7 +114,6 @@ namespace Windows.Win32
         }
     }
 
-    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
     internal unsafe static partial class Graphics_DirectWrite_IDWriteTextLayout_Extensions
     {
         internal static global::Windows.Win32.Foundation.HRESULT GetFontStyle(this global::Windows.Win32.Graphics.DirectWrite.IDWriteTextLayout.Interface @this, uint currentPosition, out global::Windows.Win32.Graphics.DirectWrite.DWRITE_FONT_STYLE fontStyle, global::Windows.Win32.Graphics.DirectWrite.DWRITE_TEXT_RANGE* textRange)
@@ -133,7 +126,6 @@ namespace Windows.Win32
         }
     }
 
-    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
     internal unsafe static partial class Graphics_DirectWrite_IDWriteTextLayout_Extensions
     {
         internal static global::Windows.Win32.Foundation.HRESULT GetFontStretch(this global::Windows.Win32.Graphics.DirectWrite.IDWriteTextLayout.Interface @this, uint currentPosition, out global::Windows.Win32.Graphics.DirectWrite.DWRITE_FONT_STRETCH fontStretch, global::Windows.Win32.Graphics.DirectWrite.DWRITE_TEXT_RANGE* textRange)
@@ -146,7 +138,6 @@ namespace Windows.Win32
         }
     }
 
-    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
     internal unsafe static partial class Graphics_DirectWrite_IDWriteTextLayout_Extensions
     {
         /// <summary>
@@ -163,7 +154,6 @@ namespace Windows.Win32
         }
     }
 
-    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
     internal unsafe static partial class Graphics_DirectWrite_IDWriteTextLayout_Extensions
     {
         internal static global::Windows.Win32.Foundation.HRESULT GetUnderline(this global::Windows.Win32.Graphics.DirectWrite.IDWriteTextLayout.Interface @this, uint currentPosition, out global::Windows.Win32.Foundation.BOOL hasUnderline, global::Windows.Win32.Graphics.DirectWrite.DWRITE_TEXT_RANGE* textRange)
@@ -176,7 +166,6 @@ namespace Windows.Win32
         }
     }
 
-    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
     internal unsafe static partial class Graphics_DirectWrite_IDWriteTextLayout_Extensions
     {
         internal static global::Windows.Win32.Foundation.HRESULT GetStrikethrough(this global::Windows.Win32.Graphics.DirectWrite.IDWriteTextLayout.Interface @this, uint currentPosition, out global::Windows.Win32.Foundation.BOOL hasStrikethrough, global::Windows.Win32.Graphics.DirectWrite.DWRITE_TEXT_RANGE* textRange)
@@ -189,7 +178,6 @@ namespace Windows.Win32
         }
     }
 
-    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
     internal unsafe static partial class Graphics_DirectWrite_IDWriteTextLayout_Extensions
     {
         internal static global::Windows.Win32.Foundation.HRESULT GetLocaleNameLength(this global::Windows.Win32.Graphics.DirectWrite.IDWriteTextLayout.Interface @this, uint currentPosition, out uint nameLength, global::Windows.Win32.Graphics.DirectWrite.DWRITE_TEXT_RANGE* textRange)
@@ -202,7 +190,6 @@ namespace Windows.Win32
         }
     }
 
-    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
     internal unsafe static partial class Graphics_DirectWrite_IDWriteTextLayout_Extensions
     {
         /// <summary>
@@ -222,7 +209,6 @@ namespace Windows.Win32
         }
     }
 
-    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
     internal unsafe static partial class Graphics_DirectWrite_IDWriteTextLayout_Extensions
     {
         /// <summary>
@@ -240,7 +226,6 @@ namespace Windows.Win32
         }
     }
 
-    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
     internal unsafe static partial class Graphics_DirectWrite_IDWriteTextLayout_Extensions
     {
         internal static global::Windows.Win32.Foundation.HRESULT GetOverhangMetrics(this global::Windows.Win32.Graphics.DirectWrite.IDWriteTextLayout.Interface @this, out global::Windows.Win32.Graphics.DirectWrite.DWRITE_OVERHANG_METRICS overhangs)
@@ -253,7 +238,6 @@ namespace Windows.Win32
         }
     }
 
-    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
     internal unsafe static partial class Graphics_DirectWrite_IDWriteTextLayout_Extensions
     {
         /// <summary>
@@ -272,7 +256,6 @@ namespace Windows.Win32
         }
     }
 
-    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
     internal unsafe static partial class Graphics_DirectWrite_IDWriteTextLayout_Extensions
     {
         internal static global::Windows.Win32.Foundation.HRESULT DetermineMinWidth(this global::Windows.Win32.Graphics.DirectWrite.IDWriteTextLayout.Interface @this, out float minWidth)
@@ -285,7 +268,6 @@ namespace Windows.Win32
         }
     }
 
-    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
     internal unsafe static partial class Graphics_DirectWrite_IDWriteTextLayout_Extensions
     {
         /// <summary>
@@ -305,7 +287,6 @@ namespace Windows.Win32
         }
     }
 
-    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
     internal unsafe static partial class Graphics_DirectWrite_IDWriteTextLayout_Extensions
     {
         /// <summary>
@@ -324,7 +305,6 @@ namespace Windows.Win32
         }
     }
 
-    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
     internal unsafe static partial class Graphics_DirectWrite_IDWriteTextLayout_Extensions
     {
         /// <summary>
@@ -356,7 +336,6 @@ namespace Windows.Win32
         }
     }
 
-    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
     internal unsafe static partial class Graphics_DirectWrite_IDWriteTextRenderer_Extensions
     {
         internal static global::Windows.Win32.Foundation.HRESULT GetCurrentTransform(this global::Windows.Win32.Graphics.DirectWrite.IDWriteTextRenderer.Interface @this, void* clientDrawingContext, out global::Windows.Win32.Graphics.DirectWrite.DWRITE_MATRIX transform)
@@ -369,7 +348,6 @@ namespace Windows.Win32
         }
     }
 
-    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
     internal unsafe static partial class Graphics_DirectWrite_IDWriteTextRenderer_Extensions
     {
         internal static global::Windows.Win32.Foundation.HRESULT GetPixelsPerDip(this global::Windows.Win32.Graphics.DirectWrite.IDWriteTextRenderer.Interface @this, void* clientDrawingContext, out float pixelsPerDip)
@@ -382,7 +360,6 @@ namespace Windows.Win32
         }
     }
 
-    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
     internal unsafe static partial class Graphics_DirectWrite_IDWriteTextRenderer_Extensions
     {
         /// <summary>
@@ -400,7 +377,6 @@ namespace Windows.Win32
         }
     }
 
-    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
     internal unsafe static partial class Graphics_DirectWrite_IDWriteTextRenderer_Extensions
     {
         /// <summary>
@@ -417,7 +393,6 @@ namespace Windows.Win32
         }
     }
 
-    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
     internal unsafe static partial class Graphics_DirectWrite_IDWriteTextRenderer_Extensions
     {
         /// <summary>
@@ -464,7 +439,6 @@ namespace Windows.Win32
         }
     }
 
-    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
     internal unsafe static partial class Graphics_Dxgi_IDXGIAdapter1_Extensions
     {
         internal static global::Windows.Win32.Foundation.HRESULT SetPrivateDataInterface(this global::Windows.Win32.Graphics.Dxgi.IDXGIAdapter1.Interface @this, in global::System.Guid Name, global::Windows.Win32.System.Com.IUnknown* pUnknown)
@@ -477,7 +451,6 @@ namespace Windows.Win32
         }
     }
 
-    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
     internal unsafe static partial class Graphics_Dxgi_IDXGIAdapter1_Extensions
     {
         /// <summary>
@@ -498,7 +471,6 @@ namespace Windows.Win32
         }
     }
 
-    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
     internal unsafe static partial class Graphics_Dxgi_IDXGIAdapter1_Extensions
     {
         /// <summary>
@@ -516,7 +488,6 @@ namespace Windows.Win32
         }
     }
 
-    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
     internal unsafe static partial class Graphics_Dxgi_IDXGIAdapter1_Extensions
     {
         internal static global::Windows.Win32.Foundation.HRESULT GetDesc(this global::Windows.Win32.Graphics.Dxgi.IDXGIAdapter1.Interface @this, out global::Windows.Win32.Graphics.Dxgi.DXGI_ADAPTER_DESC pDesc)
@@ -529,7 +500,6 @@ namespace Windows.Win32
         }
     }
 
-    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
     internal unsafe static partial class Graphics_Dxgi_IDXGIAdapter1_Extensions
     {
         /// <summary>
@@ -547,7 +517,6 @@ namespace Windows.Win32
         }
     }
 
-    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
     internal unsafe static partial class Graphics_Dxgi_IDXGIAdapter1_Extensions
     {
         internal static global::Windows.Win32.Foundation.HRESULT GetDesc1(this global::Windows.Win32.Graphics.Dxgi.IDXGIAdapter1.Interface @this, out global::Windows.Win32.Graphics.Dxgi.DXGI_ADAPTER_DESC1 pDesc)
@@ -573,7 +542,6 @@ namespace Windows.Win32
         }
     }
 
-    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
     internal unsafe static partial class Graphics_Dxgi_IDXGIAdapter_Extensions
     {
         internal static global::Windows.Win32.Foundation.HRESULT SetPrivateDataInterface(this global::Windows.Win32.Graphics.Dxgi.IDXGIAdapter.Interface @this, in global::System.Guid Name, global::Windows.Win32.System.Com.IUnknown* pUnknown)
@@ -586,7 +554,6 @@ namespace Windows.Win32
         }
     }
 
-    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
     internal unsafe static partial class Graphics_Dxgi_IDXGIAdapter_Extensions
     {
         /// <summary>
@@ -604,7 +571,6 @@ namespace Windows.Win32
         }
     }
 
-    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
     internal unsafe static partial class Graphics_Dxgi_IDXGIAdapter_Extensions
     {
         internal static global::Windows.Win32.Foundation.HRESULT GetParent(this global::Windows.Win32.Graphics.Dxgi.IDXGIAdapter.Interface @this, in global::System.Guid riid, out void* ppParent)
@@ -618,7 +584,6 @@ namespace Windows.Win32
         }
     }
 
-    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
     internal unsafe static partial class Graphics_Dxgi_IDXGIAdapter_Extensions
     {
         internal static global::Windows.Win32.Foundation.HRESULT GetDesc(this global::Windows.Win32.Graphics.Dxgi.IDXGIAdapter.Interface @this, out global::Windows.Win32.Graphics.Dxgi.DXGI_ADAPTER_DESC pDesc)
@@ -631,7 +596,6 @@ namespace Windows.Win32
         }
     }
 
-    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
     internal unsafe static partial class Graphics_Dxgi_IDXGIAdapter_Extensions
     {
         internal static global::Windows.Win32.Foundation.HRESULT CheckInterfaceSupport(this global::Windows.Win32.Graphics.Dxgi.IDXGIAdapter.Interface @this, in global::System.Guid InterfaceName, out long pUMDVersion)
@@ -658,7 +622,6 @@ namespace Windows.Win32
         }
     }
 
-    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
     internal unsafe static partial class Graphics_Dxgi_IDXGIDeviceSubObject_Extensions
     {
         internal static global::Windows.Win32.Foundation.HRESULT SetPrivateDataInterface(this global::Windows.Win32.Graphics.Dxgi.IDXGIDeviceSubObject.Interface @this, in global::System.Guid Name, global::Windows.Win32.System.Com.IUnknown* pUnknown)
@@ -671,7 +634,6 @@ namespace Windows.Win32
         }
     }
 
-    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
     internal unsafe static partial class Graphics_Dxgi_IDXGIDeviceSubObject_Extensions
     {
         /// <summary>
@@ -689,7 +651,6 @@ namespace Windows.Win32
         }
     }
 
-    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
     internal unsafe static partial class Graphics_Dxgi_IDXGIDeviceSubObject_Extensions
     {
         internal static global::Windows.Win32.Foundation.HRESULT GetParent(this global::Windows.Win32.Graphics.Dxgi.IDXGIDeviceSubObject.Interface @this, in global::System.Guid riid, out void* ppParent)
@@ -703,7 +664,6 @@ namespace Windows.Win32
         }
     }
 
-    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
     internal unsafe static partial class Graphics_Dxgi_IDXGIDeviceSubObject_Extensions
     {
         /// <summary>
@@ -734,7 +694,6 @@ namespace Windows.Win32
         }
     }
 
-    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
     internal unsafe static partial class Graphics_Dxgi_IDXGIDevice_Extensions
     {
         internal static global::Windows.Win32.Foundation.HRESULT SetPrivateDataInterface(this global::Windows.Win32.Graphics.Dxgi.IDXGIDevice.Interface @this, in global::System.Guid Name, global::Windows.Win32.System.Com.IUnknown* pUnknown)
@@ -747,7 +706,6 @@ namespace Windows.Win32
         }
     }
 
-    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
     internal unsafe static partial class Graphics_Dxgi_IDXGIDevice_Extensions
     {
         /// <summary>
@@ -766,7 +724,6 @@ namespace Windows.Win32
         }
     }
 
-    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
     internal unsafe static partial class Graphics_Dxgi_IDXGIDevice_Extensions
     {
         internal static global::Windows.Win32.Foundation.HRESULT GetParent(this global::Windows.Win32.Graphics.Dxgi.IDXGIDevice.Interface @this, in global::System.Guid riid, out void* ppParent)
@@ -780,7 +737,6 @@ namespace Windows.Win32
         }
     }
 
-    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
     internal unsafe static partial class Graphics_Dxgi_IDXGIDevice_Extensions
     {
         /// <summary>
@@ -801,7 +757,6 @@ namespace Windows.Win32
         }
     }
 
-    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
     internal unsafe static partial class Graphics_Dxgi_IDXGIDevice_Extensions
     {
         internal static global::Windows.Win32.Foundation.HRESULT GetGPUThreadPriority(this global::Windows.Win32.Graphics.Dxgi.IDXGIDevice.Interface @this, out int pPriority)
@@ -827,7 +782,6 @@ namespace Windows.Win32
         }
     }
 
-    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
     internal unsafe static partial class Graphics_Dxgi_IDXGIFactory1_Extensions
     {
         internal static global::Windows.Win32.Foundation.HRESULT SetPrivateDataInterface(this global::Windows.Win32.Graphics.Dxgi.IDXGIFactory1.Interface @this, in global::System.Guid Name, global::Windows.Win32.System.Com.IUnknown* pUnknown)
@@ -840,7 +794,6 @@ namespace Windows.Win32
         }
     }
 
-    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
     internal unsafe static partial class Graphics_Dxgi_IDXGIFactory1_Extensions
     {
         /// <summary>
@@ -857,7 +810,6 @@ namespace Windows.Win32
         }
     }
 
-    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
     internal unsafe static partial class Graphics_Dxgi_IDXGIFactory1_Extensions
     {
         internal static global::Windows.Win32.Foundation.HRESULT GetParent(this global::Windows.Win32.Graphics.Dxgi.IDXGIFactory1.Interface @this, in global::System.Guid riid, out void* ppParent)
@@ -871,7 +823,6 @@ namespace Windows.Win32
         }
     }
 
-    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
     internal unsafe static partial class Graphics_Dxgi_IDXGIFactory1_Extensions
     {
         internal static global::Windows.Win32.Foundation.HRESULT GetWindowAssociation(this global::Windows.Win32.Graphics.Dxgi.IDXGIFactory1.Interface @this, out global::Windows.Win32.Foundation.HWND pWindowHandle)
@@ -884,7 +835,6 @@ namespace Windows.Win32
         }
     }
 
-    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
     internal unsafe static partial class Graphics_Dxgi_IDXGIFactory1_Extensions
     {
         /// <summary>
@@ -901,7 +851,6 @@ namespace Windows.Win32
         }
     }
 
-    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
     internal unsafe static partial class Graphics_Dxgi_IDXGIFactory1_Extensions
     {
         /// <summary>

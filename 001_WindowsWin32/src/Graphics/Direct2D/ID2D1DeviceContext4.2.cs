@@ -6,7 +6,6 @@ using Windows.Win32.Graphics.Direct2D.Common;
 using Windows.Win32.Graphics.Direct3D11;
 using Windows.Win32.Graphics.Dxgi.Common;
 using Windows.Win32.Graphics.Dxgi;
-using Windows.Win32.Graphics.Direct3D;
 using Windows.Win32.Graphics.Imaging;
 using Windows.Win32.Graphics.DirectWrite;
 
@@ -33,7 +32,7 @@ namespace Windows.Win32.Graphics.Direct2D
         /// exception must never cross back into native code from an UnmanagedCallersOnly method, so
         /// the whole body sits in a try block. The same shape repeats for every member below.
         /// </summary>
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]  static void DrawGlyphRun(ID2D1DeviceContext4* pThis, D2D_POINT_2F baselineOrigin, global::Windows.Win32.Graphics.DirectWrite.DWRITE_GLYPH_RUN* glyphRun, ID2D1Brush* foregroundBrush, global::Windows.Win32.Graphics.DirectWrite.DWRITE_MEASURING_MODE measuringMode)
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]  static void DrawGlyphRun(ID2D1DeviceContext4* pThis, D2D_POINT_2F baselineOrigin, global::Windows.Win32.Graphics.DirectWrite.DWRITE_GLYPH_RUN* glyphRun, ID2D1Brush* foregroundBrush, global::Windows.Win32.Graphics.DirectWrite.DWRITE_MEASURING_MODE measuringMode)
         {
             try
             {
@@ -73,7 +72,7 @@ namespace Windows.Win32.Graphics.Direct2D
             }
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]  static void SetTransform(ID2D1DeviceContext4* pThis, D2D_MATRIX_3X2_F* transform)
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]  static void SetTransform(ID2D1DeviceContext4* pThis, D2D_MATRIX_3X2_F* transform)
         {
             try
             {
@@ -100,7 +99,7 @@ namespace Windows.Win32.Graphics.Direct2D
             }
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]  static void GetTransform(ID2D1DeviceContext4* pThis, D2D_MATRIX_3X2_F* transform)
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]  static void GetTransform(ID2D1DeviceContext4* pThis, D2D_MATRIX_3X2_F* transform)
         {
             try
             {
@@ -115,7 +114,7 @@ namespace Windows.Win32.Graphics.Direct2D
             }
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]  static void SetAntialiasMode(ID2D1DeviceContext4* pThis, D2D1_ANTIALIAS_MODE antialiasMode)
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]  static void SetAntialiasMode(ID2D1DeviceContext4* pThis, D2D1_ANTIALIAS_MODE antialiasMode)
         {
             try
             {
@@ -134,7 +133,7 @@ namespace Windows.Win32.Graphics.Direct2D
         /// Returns a value, yet failures still end the process, because the return type has no way
         /// to encode an error.
         /// </summary>
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]  static D2D1_ANTIALIAS_MODE GetAntialiasMode(ID2D1DeviceContext4* pThis)
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]  static D2D1_ANTIALIAS_MODE GetAntialiasMode(ID2D1DeviceContext4* pThis)
         {
             try
             {
@@ -149,7 +148,7 @@ namespace Windows.Win32.Graphics.Direct2D
             }
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]  static void SetTextAntialiasMode(ID2D1DeviceContext4* pThis, D2D1_TEXT_ANTIALIAS_MODE textAntialiasMode)
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]  static void SetTextAntialiasMode(ID2D1DeviceContext4* pThis, D2D1_TEXT_ANTIALIAS_MODE textAntialiasMode)
         {
             try
             {
@@ -164,7 +163,7 @@ namespace Windows.Win32.Graphics.Direct2D
             }
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]  static D2D1_TEXT_ANTIALIAS_MODE GetTextAntialiasMode(ID2D1DeviceContext4* pThis)
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]  static D2D1_TEXT_ANTIALIAS_MODE GetTextAntialiasMode(ID2D1DeviceContext4* pThis)
         {
             try
             {
@@ -179,7 +178,7 @@ namespace Windows.Win32.Graphics.Direct2D
             }
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]  static void SetTextRenderingParams(ID2D1DeviceContext4* pThis, [Optional] global::Windows.Win32.Graphics.DirectWrite.IDWriteRenderingParams* textRenderingParams)
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]  static void SetTextRenderingParams(ID2D1DeviceContext4* pThis, [Optional] global::Windows.Win32.Graphics.DirectWrite.IDWriteRenderingParams* textRenderingParams)
         {
             try
             {
@@ -196,7 +195,7 @@ namespace Windows.Win32.Graphics.Direct2D
             }
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]  static void GetTextRenderingParams(ID2D1DeviceContext4* pThis, global::Windows.Win32.Graphics.DirectWrite.IDWriteRenderingParams** textRenderingParams)
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]  static void GetTextRenderingParams(ID2D1DeviceContext4* pThis, global::Windows.Win32.Graphics.DirectWrite.IDWriteRenderingParams** textRenderingParams)
         {
             try
             {
@@ -211,7 +210,7 @@ namespace Windows.Win32.Graphics.Direct2D
             }
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]  static void SetTags(ID2D1DeviceContext4* pThis, ulong tag1, ulong tag2)
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]  static void SetTags(ID2D1DeviceContext4* pThis, ulong tag1, ulong tag2)
         {
             try
             {
@@ -226,7 +225,7 @@ namespace Windows.Win32.Graphics.Direct2D
             }
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]  static void GetTags(ID2D1DeviceContext4* pThis, [Optional] ulong* tag1, [Optional] ulong* tag2)
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]  static void GetTags(ID2D1DeviceContext4* pThis, [Optional] ulong* tag1, [Optional] ulong* tag2)
         {
             try
             {
@@ -255,7 +254,7 @@ namespace Windows.Win32.Graphics.Direct2D
             }
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]  static void PushLayer(ID2D1DeviceContext4* pThis, D2D1_LAYER_PARAMETERS* layerParameters, [Optional] ID2D1Layer* layer)
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]  static void PushLayer(ID2D1DeviceContext4* pThis, D2D1_LAYER_PARAMETERS* layerParameters, [Optional] ID2D1Layer* layer)
         {
             try
             {
@@ -271,7 +270,7 @@ namespace Windows.Win32.Graphics.Direct2D
             }
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]  static void PopLayer(ID2D1DeviceContext4* pThis)
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]  static void PopLayer(ID2D1DeviceContext4* pThis)
         {
             try
             {
@@ -286,7 +285,7 @@ namespace Windows.Win32.Graphics.Direct2D
             }
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]  static Windows.Win32.Foundation.HRESULT Flush(ID2D1DeviceContext4* pThis, [Optional] ulong* tag1, [Optional] ulong* tag2)
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]  static Windows.Win32.Foundation.HRESULT Flush(ID2D1DeviceContext4* pThis, [Optional] ulong* tag1, [Optional] ulong* tag2)
         {
             try
             {
@@ -307,7 +306,7 @@ namespace Windows.Win32.Graphics.Direct2D
             }
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]  static void SaveDrawingState(ID2D1DeviceContext4* pThis, ID2D1DrawingStateBlock* drawingStateBlock)
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]  static void SaveDrawingState(ID2D1DeviceContext4* pThis, ID2D1DrawingStateBlock* drawingStateBlock)
         {
             try
             {
@@ -322,7 +321,7 @@ namespace Windows.Win32.Graphics.Direct2D
             }
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]  static void RestoreDrawingState(ID2D1DeviceContext4* pThis, ID2D1DrawingStateBlock* drawingStateBlock)
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]  static void RestoreDrawingState(ID2D1DeviceContext4* pThis, ID2D1DrawingStateBlock* drawingStateBlock)
         {
             try
             {
@@ -349,7 +348,7 @@ namespace Windows.Win32.Graphics.Direct2D
             }
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]  static void PushAxisAlignedClip(ID2D1DeviceContext4* pThis, D2D_RECT_F* clipRect, D2D1_ANTIALIAS_MODE antialiasMode)
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]  static void PushAxisAlignedClip(ID2D1DeviceContext4* pThis, D2D_RECT_F* clipRect, D2D1_ANTIALIAS_MODE antialiasMode)
         {
             try
             {
@@ -364,7 +363,7 @@ namespace Windows.Win32.Graphics.Direct2D
             }
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]  static void PopAxisAlignedClip(ID2D1DeviceContext4* pThis)
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]  static void PopAxisAlignedClip(ID2D1DeviceContext4* pThis)
         {
             try
             {
@@ -379,7 +378,7 @@ namespace Windows.Win32.Graphics.Direct2D
             }
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]  static void Clear(ID2D1DeviceContext4* pThis, [Optional] D2D1_COLOR_F* clearColor)
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]  static void Clear(ID2D1DeviceContext4* pThis, [Optional] D2D1_COLOR_F* clearColor)
         {
             try
             {
@@ -395,7 +394,7 @@ namespace Windows.Win32.Graphics.Direct2D
             }
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]  static void BeginDraw(ID2D1DeviceContext4* pThis)
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]  static void BeginDraw(ID2D1DeviceContext4* pThis)
         {
             try
             {
@@ -410,7 +409,7 @@ namespace Windows.Win32.Graphics.Direct2D
             }
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]  static Windows.Win32.Foundation.HRESULT EndDraw(ID2D1DeviceContext4* pThis, [Optional] ulong* tag1, [Optional] ulong* tag2)
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]  static Windows.Win32.Foundation.HRESULT EndDraw(ID2D1DeviceContext4* pThis, [Optional] ulong* tag1, [Optional] ulong* tag2)
         {
             try
             {
@@ -430,7 +429,7 @@ namespace Windows.Win32.Graphics.Direct2D
         /// Returns the pixel format struct by value. Any failure ends the process rather than
         /// returning a default value.
         /// </summary>
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]  static global::Windows.Win32.Graphics.Direct2D.Common.D2D1_PIXEL_FORMAT GetPixelFormat(ID2D1DeviceContext4* pThis)
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]  static global::Windows.Win32.Graphics.Direct2D.Common.D2D1_PIXEL_FORMAT GetPixelFormat(ID2D1DeviceContext4* pThis)
         {
             try
             {
@@ -445,7 +444,7 @@ namespace Windows.Win32.Graphics.Direct2D
             }
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]  static void SetDpi(ID2D1DeviceContext4* pThis, float dpiX, float dpiY)
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]  static void SetDpi(ID2D1DeviceContext4* pThis, float dpiX, float dpiY)
         {
             try
             {
@@ -473,7 +472,7 @@ namespace Windows.Win32.Graphics.Direct2D
             }
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]  static void GetDpi(ID2D1DeviceContext4* pThis, float* dpiX, float* dpiY)
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]  static void GetDpi(ID2D1DeviceContext4* pThis, float* dpiX, float* dpiY)
         {
             try
             {
@@ -488,7 +487,7 @@ namespace Windows.Win32.Graphics.Direct2D
             }
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]  static global::Windows.Win32.Graphics.Direct2D.Common.D2D_SIZE_F GetSize(ID2D1DeviceContext4* pThis)
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]  static global::Windows.Win32.Graphics.Direct2D.Common.D2D_SIZE_F GetSize(ID2D1DeviceContext4* pThis)
         {
             try
             {
@@ -503,7 +502,7 @@ namespace Windows.Win32.Graphics.Direct2D
             }
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]  static global::Windows.Win32.Graphics.Direct2D.Common.D2D_SIZE_U GetPixelSize(ID2D1DeviceContext4* pThis)
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]  static global::Windows.Win32.Graphics.Direct2D.Common.D2D_SIZE_U GetPixelSize(ID2D1DeviceContext4* pThis)
         {
             try
             {
@@ -521,7 +520,7 @@ namespace Windows.Win32.Graphics.Direct2D
         /// <summary>
         /// A failure is never reported as zero here. It ends the process instead.
         /// </summary>
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]  static uint GetMaximumBitmapSize(ID2D1DeviceContext4* pThis)
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]  static uint GetMaximumBitmapSize(ID2D1DeviceContext4* pThis)
         {
             try
             {
@@ -547,7 +546,7 @@ namespace Windows.Win32.Graphics.Direct2D
             }
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]  static Windows.Win32.Foundation.BOOL IsSupported(ID2D1DeviceContext4* pThis, D2D1_RENDER_TARGET_PROPERTIES* renderTargetProperties)
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]  static Windows.Win32.Foundation.BOOL IsSupported(ID2D1DeviceContext4* pThis, D2D1_RENDER_TARGET_PROPERTIES* renderTargetProperties)
         {
             try
             {
@@ -574,7 +573,7 @@ namespace Windows.Win32.Graphics.Direct2D
             }
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]  static Windows.Win32.Foundation.HRESULT CreateBitmap(ID2D1DeviceContext4* pThis, global::Windows.Win32.Graphics.Direct2D.Common.D2D_SIZE_U size, [Optional] void* sourceData, uint pitch, D2D1_BITMAP_PROPERTIES1* bitmapProperties, ID2D1Bitmap1** bitmap)
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]  static Windows.Win32.Foundation.HRESULT CreateBitmap(ID2D1DeviceContext4* pThis, global::Windows.Win32.Graphics.Direct2D.Common.D2D_SIZE_U size, [Optional] void* sourceData, uint pitch, D2D1_BITMAP_PROPERTIES1* bitmapProperties, ID2D1Bitmap1** bitmap)
         {
             try
             {
@@ -590,7 +589,7 @@ namespace Windows.Win32.Graphics.Direct2D
             }
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]  static Windows.Win32.Foundation.HRESULT CreateBitmapFromWicBitmap(ID2D1DeviceContext4* pThis, global::Windows.Win32.Graphics.Imaging.IWICBitmapSource* wicBitmapSource, [Optional] D2D1_BITMAP_PROPERTIES1* bitmapProperties, ID2D1Bitmap1** bitmap)
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]  static Windows.Win32.Foundation.HRESULT CreateBitmapFromWicBitmap(ID2D1DeviceContext4* pThis, global::Windows.Win32.Graphics.Imaging.IWICBitmapSource* wicBitmapSource, [Optional] D2D1_BITMAP_PROPERTIES1* bitmapProperties, ID2D1Bitmap1** bitmap)
         {
             try
             {
@@ -621,7 +620,7 @@ namespace Windows.Win32.Graphics.Direct2D
             }
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]  static Windows.Win32.Foundation.HRESULT CreateColorContext(ID2D1DeviceContext4* pThis, D2D1_COLOR_SPACE space, [Optional] byte* profile, uint profileSize, ID2D1ColorContext** colorContext)
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]  static Windows.Win32.Foundation.HRESULT CreateColorContext(ID2D1DeviceContext4* pThis, D2D1_COLOR_SPACE space, [Optional] byte* profile, uint profileSize, ID2D1ColorContext** colorContext)
         {
             try
             {
@@ -651,7 +650,7 @@ namespace Windows.Win32.Graphics.Direct2D
             }
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]  static Windows.Win32.Foundation.HRESULT CreateColorContextFromFilename(ID2D1DeviceContext4* pThis, global::Windows.Win32.Foundation.PCWSTR filename, ID2D1ColorContext** colorContext)
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]  static Windows.Win32.Foundation.HRESULT CreateColorContextFromFilename(ID2D1DeviceContext4* pThis, global::Windows.Win32.Foundation.PCWSTR filename, ID2D1ColorContext** colorContext)
         {
             try
             {

@@ -11,8 +11,6 @@ using Windows.Win32.System.Com;
 
 namespace Windows.Win32.Graphics.Direct2D
 {
-    [global::System.Runtime.InteropServices.Guid("7836D248-68CC-4DF6-B9E8-DE991BF62EB7")]
-    [GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
     internal unsafe partial struct ID2D1DeviceContext5 : IVTable<ID2D1DeviceContext5, ID2D1DeviceContext5.Vtbl>, IVTable, IComIID
     {
         [global::System.Runtime.InteropServices.ComImport, global::System.Runtime.InteropServices.Guid("7836D248-68CC-4DF6-B9E8-DE991BF62EB7"), global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]

@@ -11,8 +11,6 @@ using Windows.Win32.Graphics.Imaging;
 
 namespace Windows.Win32.Graphics.Direct2D;
 
-[Guid("7836D248-68CC-4DF6-B9E8-DE991BF62EB7")]
-[GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
 internal partial struct ID2D1DeviceContext5 : IVTable<ID2D1DeviceContext5, ID2D1DeviceContext5.Vtbl>, IVTable, IComIID
 {
     internal unsafe void GetEffectInvalidRectangles(ID2D1Effect* effect, Span<global::Windows.Win32.Graphics.Direct2D.Common.D2D_RECT_F> rectangles)

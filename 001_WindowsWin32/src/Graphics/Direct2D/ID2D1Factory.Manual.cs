@@ -30,7 +30,7 @@ namespace Windows.Win32.Graphics.Direct2D
         /// native callers. No exception may leave an UnmanagedCallersOnly method, so every path
         /// ends in an HRESULT.
         /// </summary>
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe global::Windows.Win32.Foundation.HRESULT ReloadSystemMetrics(global::Windows.Win32.Graphics.Direct2D.ID2D1Factory* pThis)
         {
             try
@@ -64,7 +64,7 @@ namespace Windows.Win32.Graphics.Direct2D
         /// <summary>
         /// Native entry point for a void slot: there is no return channel for an error code.
         /// </summary>
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe void GetDesktopDpi(global::Windows.Win32.Graphics.Direct2D.ID2D1Factory* pThis, float* dpiX, float* dpiY)
         {
             try
@@ -102,7 +102,7 @@ namespace Windows.Win32.Graphics.Direct2D
         /// Forwards the raw pointers unchanged; the managed implementation is responsible for
         /// validating them.
         /// </summary>
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe global::Windows.Win32.Foundation.HRESULT CreateRectangleGeometry(
             global::Windows.Win32.Graphics.Direct2D.ID2D1Factory* pThis,
             global::Windows.Win32.Graphics.Direct2D.Common.D2D_RECT_F* rectangle,
@@ -132,7 +132,7 @@ namespace Windows.Win32.Graphics.Direct2D
                 this.CreateRoundedRectangleGeometry(roundedRectangle2, roundedRectangleGeometry);
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe global::Windows.Win32.Foundation.HRESULT CreateRoundedRectangleGeometry(
             global::Windows.Win32.Graphics.Direct2D.ID2D1Factory* pThis,
             global::Windows.Win32.Graphics.Direct2D.D2D1_ROUNDED_RECT* roundedRectangle,
@@ -162,7 +162,7 @@ namespace Windows.Win32.Graphics.Direct2D
                 this.CreateEllipseGeometry(ellipse2, ellipseGeometry);
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe global::Windows.Win32.Foundation.HRESULT CreateEllipseGeometry(
             global::Windows.Win32.Graphics.Direct2D.ID2D1Factory* pThis,
             global::Windows.Win32.Graphics.Direct2D.D2D1_ELLIPSE* ellipse,
@@ -185,7 +185,7 @@ namespace Windows.Win32.Graphics.Direct2D
         /// The geometries array and count pass through as is; they are never checked here against
         /// each other.
         /// </summary>
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe global::Windows.Win32.Foundation.HRESULT CreateGeometryGroup(
             global::Windows.Win32.Graphics.Direct2D.ID2D1Factory* pThis,
             global::Windows.Win32.Graphics.Direct2D.Common.D2D1_FILL_MODE fillMode,
@@ -219,7 +219,7 @@ namespace Windows.Win32.Graphics.Direct2D
                 this.CreateTransformedGeometry(sourceGeometry, transform2, transformedGeometry);
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe global::Windows.Win32.Foundation.HRESULT CreateTransformedGeometry(
             global::Windows.Win32.Graphics.Direct2D.ID2D1Factory* pThis,
             global::Windows.Win32.Graphics.Direct2D.ID2D1Geometry* sourceGeometry,
@@ -242,7 +242,7 @@ namespace Windows.Win32.Graphics.Direct2D
         /// <summary>
         /// No input struct is needed, so there is no managed pinning overload for this slot.
         /// </summary>
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe global::Windows.Win32.Foundation.HRESULT CreatePathGeometry(
             global::Windows.Win32.Graphics.Direct2D.ID2D1Factory* pThis,
             global::Windows.Win32.Graphics.Direct2D.ID2D1PathGeometry** pathGeometry)
@@ -276,7 +276,7 @@ namespace Windows.Win32.Graphics.Direct2D
                 this.CreateStrokeStyle(pSSP, pDashes, (uint)dashes.Length, strokeStyle);
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe global::Windows.Win32.Foundation.HRESULT CreateStrokeStyle(
             global::Windows.Win32.Graphics.Direct2D.ID2D1Factory* pThis,
             global::Windows.Win32.Graphics.Direct2D.D2D1_STROKE_STYLE_PROPERTIES* strokeStyleProperties,
@@ -300,7 +300,7 @@ namespace Windows.Win32.Graphics.Direct2D
         /// <summary>
         /// Optional pointers are handed to the implementation unchanged, including null.
         /// </summary>
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe global::Windows.Win32.Foundation.HRESULT CreateDrawingStateBlock(
             global::Windows.Win32.Graphics.Direct2D.ID2D1Factory* pThis,
             [Optional] global::Windows.Win32.Graphics.Direct2D.D2D1_DRAWING_STATE_DESCRIPTION* drawingStateDescription,
@@ -333,7 +333,7 @@ namespace Windows.Win32.Graphics.Direct2D
                 this.CreateWicBitmapRenderTarget(target, renderTargetProperties2, renderTarget);
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe global::Windows.Win32.Foundation.HRESULT CreateWicBitmapRenderTarget(
             global::Windows.Win32.Graphics.Direct2D.ID2D1Factory* pThis,
             Windows.Win32.Graphics.Imaging.IWICBitmap* target,
@@ -369,7 +369,7 @@ namespace Windows.Win32.Graphics.Direct2D
                 this.CreateHwndRenderTarget(renderTargetProperties2, hwndRenderTargetProperties2, hwndRenderTarget);
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe global::Windows.Win32.Foundation.HRESULT CreateHwndRenderTarget(
             global::Windows.Win32.Graphics.Direct2D.ID2D1Factory* pThis,
             global::Windows.Win32.Graphics.Direct2D.D2D1_RENDER_TARGET_PROPERTIES* renderTargetProperties,
@@ -401,7 +401,7 @@ namespace Windows.Win32.Graphics.Direct2D
                 this.CreateDxgiSurfaceRenderTarget(dxgiSurface, renderTargetProperties2, renderTarget);
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe global::Windows.Win32.Foundation.HRESULT CreateDxgiSurfaceRenderTarget(
             global::Windows.Win32.Graphics.Direct2D.ID2D1Factory* pThis,
             global::Windows.Win32.Graphics.Dxgi.IDXGISurface* dxgiSurface,
@@ -432,7 +432,7 @@ namespace Windows.Win32.Graphics.Direct2D
                 this.CreateDCRenderTarget(renderTargetProperties2, dcRenderTarget);
         }
 
-        [UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         private static unsafe global::Windows.Win32.Foundation.HRESULT CreateDCRenderTarget(
             global::Windows.Win32.Graphics.Direct2D.ID2D1Factory* pThis,
             global::Windows.Win32.Graphics.Direct2D.D2D1_RENDER_TARGET_PROPERTIES* renderTargetProperties,

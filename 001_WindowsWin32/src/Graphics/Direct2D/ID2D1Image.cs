@@ -41,7 +41,7 @@ namespace Windows.Win32.Graphics.Direct2D
             }
             catch (Exception e)
             {
-                System.Environment.FailFast("COM object threw an exception from a non-HRESULT returning method.", e);
+                global::System.Environment.FailFast("COM object threw an exception from a non-HRESULT returning method.", e);
                 throw;
             }
         }

@@ -44,7 +44,7 @@ namespace Windows.Win32.Graphics.Direct2D
             }
             catch (Exception e)
             {
-                System.Environment.FailFast("COM object threw an exception from a non-HRESULT returning method.", e);
+                global::System.Environment.FailFast("COM object threw an exception from a non-HRESULT returning method.", e);
                 throw;
             }
         }
@@ -62,7 +62,7 @@ namespace Windows.Win32.Graphics.Direct2D
             }
             catch (Exception e)
             {
-                System.Environment.FailFast("COM object threw an exception from a non-HRESULT returning method.", e);
+                global::System.Environment.FailFast("COM object threw an exception from a non-HRESULT returning method.", e);
                 throw;
             }
         }
@@ -89,7 +89,7 @@ namespace Windows.Win32.Graphics.Direct2D
             }
             catch (Exception e)
             {
-                System.Environment.FailFast("COM object threw an exception from a non-HRESULT returning method.", e);
+                global::System.Environment.FailFast("COM object threw an exception from a non-HRESULT returning method.", e);
                 throw;
             }
         }
@@ -106,7 +106,7 @@ namespace Windows.Win32.Graphics.Direct2D
             }
             catch (Exception e)
             {
-                System.Environment.FailFast("COM object threw an exception from a non-HRESULT returning method.", e);
+                global::System.Environment.FailFast("COM object threw an exception from a non-HRESULT returning method.", e);
                 throw;
             }
         }
@@ -133,7 +133,7 @@ namespace Windows.Win32.Graphics.Direct2D
             }
             catch (Exception e)
             {
-                System.Environment.FailFast("COM object threw an exception from a non-HRESULT returning method.", e);
+                global::System.Environment.FailFast("COM object threw an exception from a non-HRESULT returning method.", e);
                 throw;
             }
         }
@@ -150,7 +150,7 @@ namespace Windows.Win32.Graphics.Direct2D
             }
             catch (Exception e)
             {
-                System.Environment.FailFast("COM object threw an exception from a non-HRESULT returning method.", e);
+                global::System.Environment.FailFast("COM object threw an exception from a non-HRESULT returning method.", e);
                 throw;
             }
         }
@@ -168,7 +168,7 @@ namespace Windows.Win32.Graphics.Direct2D
             }
             catch (Exception e)
             {
-                System.Environment.FailFast("COM object threw an exception from a non-HRESULT returning method.", e);
+                global::System.Environment.FailFast("COM object threw an exception from a non-HRESULT returning method.", e);
                 throw;
             }
         }
@@ -186,7 +186,7 @@ namespace Windows.Win32.Graphics.Direct2D
             }
             catch (Exception e)
             {
-                System.Environment.FailFast("COM object threw an exception from a non-HRESULT returning method.", e);
+                global::System.Environment.FailFast("COM object threw an exception from a non-HRESULT returning method.", e);
                 throw;
             }
         }
@@ -204,7 +204,7 @@ namespace Windows.Win32.Graphics.Direct2D
             }
             catch (Exception e)
             {
-                System.Environment.FailFast("COM object threw an exception from a non-HRESULT returning method.", e);
+                global::System.Environment.FailFast("COM object threw an exception from a non-HRESULT returning method.", e);
                 throw;
             }
         }
@@ -231,7 +231,7 @@ namespace Windows.Win32.Graphics.Direct2D
             }
             catch (Exception e)
             {
-                System.Environment.FailFast("COM object threw an exception from a non-HRESULT returning method.", e);
+                global::System.Environment.FailFast("COM object threw an exception from a non-HRESULT returning method.", e);
                 throw;
             }
         }
@@ -248,7 +248,7 @@ namespace Windows.Win32.Graphics.Direct2D
             }
             catch (Exception e)
             {
-                System.Environment.FailFast("COM object threw an exception from a non-HRESULT returning method.", e);
+                global::System.Environment.FailFast("COM object threw an exception from a non-HRESULT returning method.", e);
                 throw;
             }
         }
@@ -265,7 +265,7 @@ namespace Windows.Win32.Graphics.Direct2D
             }
             catch (Exception e)
             {
-                System.Environment.FailFast("COM object threw an exception from a non-HRESULT returning method.", e);
+                global::System.Environment.FailFast("COM object threw an exception from a non-HRESULT returning method.", e);
                 throw;
             }
         }
@@ -282,7 +282,7 @@ namespace Windows.Win32.Graphics.Direct2D
             }
             catch (Exception e)
             {
-                System.Environment.FailFast("COM object threw an exception from a non-HRESULT returning method.", e);
+                global::System.Environment.FailFast("COM object threw an exception from a non-HRESULT returning method.", e);
                 throw;
             }
         }
@@ -299,7 +299,7 @@ namespace Windows.Win32.Graphics.Direct2D
             }
             catch (Exception e)
             {
-                System.Environment.FailFast("COM object threw an exception from a non-HRESULT returning method.", e);
+                global::System.Environment.FailFast("COM object threw an exception from a non-HRESULT returning method.", e);
                 throw;
             }
         }
@@ -326,7 +326,7 @@ namespace Windows.Win32.Graphics.Direct2D
             }
             catch (Exception e)
             {
-                System.Environment.FailFast("COM object threw an exception from a non-HRESULT returning method.", e);
+                global::System.Environment.FailFast("COM object threw an exception from a non-HRESULT returning method.", e);
                 throw;
             }
         }

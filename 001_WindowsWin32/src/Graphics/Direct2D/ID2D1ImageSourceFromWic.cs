@@ -7,7 +7,7 @@ using System.Runtime.InteropServices.Marshalling;
 namespace Windows.Win32.Graphics.Direct2D;
 
 /// <summary>Represents an image source that produces bitmap resources from a WIC bitmap source.</summary>
-[System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
+[global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
 [Guid("77395441-1C8F-4555-8683-F50DAB0FE792")]
 internal partial struct ID2D1ImageSourceFromWic : IVTable<ID2D1ImageSourceFromWic, ID2D1ImageSourceFromWic.Vtbl>, IVTable, IComIID
 {

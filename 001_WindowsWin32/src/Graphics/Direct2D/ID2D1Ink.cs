@@ -7,7 +7,7 @@ using System.Runtime.InteropServices.Marshalling;
 namespace Windows.Win32.Graphics.Direct2D;
 
 /// <summary>Represents a retained ink object.</summary>
-[System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
+[global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
 [Guid("B499923B-7029-478F-A8B3-432C7C5F5312")]
 internal partial struct ID2D1Ink : IVTable<ID2D1Ink, ID2D1Ink.Vtbl>, IVTable, IComIID
 {

@@ -7,10 +7,8 @@ using System.Runtime.InteropServices.Marshalling;
 using System.Runtime.Versioning;
 using Windows.Win32.Foundation;
 using Windows.Win32.Graphics.Direct2D.Common;
-using Windows.Win32.UI.Controls;
 using Windows.Win32.UI.WindowsAndMessaging;
 
-using WinUIEx.Messaging;
 
 namespace Windows.Win32.Graphics.Direct2D
 {

@@ -1261,7 +1261,7 @@ namespace Windows.Win32.Graphics.Direct2D
         /// HRESULT comes back as a plain value and is never turned into an exception by the
         /// runtime.
         /// </summary>
-        [ComImport, Guid("2CD90695-12E2-11DC-9FED-001143A055F9"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), System.Runtime.Versioning.SupportedOSPlatform("windows6.1")]
+        [ComImport, Guid("2CD90695-12E2-11DC-9FED-001143A055F9"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), global::System.Runtime.Versioning.SupportedOSPlatform("windows6.1")]
         internal interface Interface : ID2D1Resource.Interface, ID2D1RenderTarget.Interface
         {
             [PreserveSig]

@@ -127,7 +127,7 @@ namespace Windows.Win32.Graphics.Direct2D
 			}
 		}
 
-		internal unsafe void UpdateDashes(System.ReadOnlySpan<D2D1_SVG_LENGTH> dashes, uint startIndex)
+		internal unsafe void UpdateDashes(global::System.ReadOnlySpan<D2D1_SVG_LENGTH> dashes, uint startIndex)
 		{
 			fixed (D2D1_SVG_LENGTH* __dashes_native = &dashes.GetPinnableReference())
 			{
@@ -154,7 +154,7 @@ namespace Windows.Win32.Graphics.Direct2D
 			}
 		}
 
-		internal unsafe void UpdateDashes(System.ReadOnlySpan<float> dashes, uint startIndex)
+		internal unsafe void UpdateDashes(global::System.ReadOnlySpan<float> dashes, uint startIndex)
 		{
 			fixed (float* __dashes_native = &dashes.GetPinnableReference())
 			{
@@ -181,7 +181,7 @@ namespace Windows.Win32.Graphics.Direct2D
 			}
 		}
 
-		internal unsafe void GetDashes(System.Span<D2D1_SVG_LENGTH> dashes, uint startIndex)
+		internal unsafe void GetDashes(global::System.Span<D2D1_SVG_LENGTH> dashes, uint startIndex)
 		{
 			fixed (D2D1_SVG_LENGTH* __dashes_native = &dashes.GetPinnableReference())
 			{
@@ -208,7 +208,7 @@ namespace Windows.Win32.Graphics.Direct2D
 			}
 		}
 
-		internal unsafe void GetDashes(System.Span<float> dashes, uint startIndex)
+		internal unsafe void GetDashes(global::System.Span<float> dashes, uint startIndex)
 		{
 			fixed (float* __dashes_native = &dashes.GetPinnableReference())
 			{
@@ -309,7 +309,7 @@ namespace Windows.Win32.Graphics.Direct2D
 			}
 		}
 
-		internal unsafe void AddTriangles(System.ReadOnlySpan<D2D1_TRIANGLE> triangles)
+		internal unsafe void AddTriangles(global::System.ReadOnlySpan<D2D1_TRIANGLE> triangles)
 		{
 			fixed (D2D1_TRIANGLE* __triangles_native = &triangles.GetPinnableReference())
 			{

@@ -165,7 +165,7 @@ internal partial struct IDWriteFontFamily : IVTable<IDWriteFontFamily, IDWriteFo
 	[global::System.Runtime.InteropServices.ComImport]
 	[global::System.Runtime.InteropServices.Guid("DA20D8EF-812A-4C43-9802-62EC4ABD7ADD")]
 	[global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
-	[System.Runtime.Versioning.SupportedOSPlatform("windows6.1")]
+	[global::System.Runtime.Versioning.SupportedOSPlatform("windows6.1")]
 	internal unsafe interface Interface : IDWriteFontList.Interface
 	{
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
@@ -258,7 +258,7 @@ internal partial struct IDWriteFontFileLoader : IVTable<IDWriteFontFileLoader, I
 	[global::System.Runtime.InteropServices.ComImport]
 	[global::System.Runtime.InteropServices.Guid("727CAD4E-D6AF-4C9E-8A08-D695B11CAA49")]
 	[global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
-	[System.Runtime.Versioning.SupportedOSPlatform("windows6.1")]
+	[global::System.Runtime.Versioning.SupportedOSPlatform("windows6.1")]
 	internal unsafe interface Interface
 	{
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
@@ -419,7 +419,7 @@ internal partial struct IDWriteFontFileStream : IVTable<IDWriteFontFileStream, I
 	[global::System.Runtime.InteropServices.ComImport]
 	[global::System.Runtime.InteropServices.Guid("6D4865FE-0AB8-4D91-8F62-5DD6BE34A3E0")]
 	[global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
-	[System.Runtime.Versioning.SupportedOSPlatform("windows6.1")]
+	[global::System.Runtime.Versioning.SupportedOSPlatform("windows6.1")]
 	internal unsafe interface Interface
 	{
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
