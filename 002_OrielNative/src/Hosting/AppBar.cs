@@ -1,5 +1,5 @@
-using RECT = Oriel.Native.Interop.RECT;
-using static Oriel.Native.Hosting.NativeMethods;
+using Oriel.Native.Interop;
+using static Oriel.Native.Interop.Shell32;
 
 namespace Oriel.Native.Hosting;
 

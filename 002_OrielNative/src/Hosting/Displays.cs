@@ -1,6 +1,7 @@
 using System.Runtime.InteropServices;
-using RECT = Oriel.Native.Interop.RECT;
-using static Oriel.Native.Hosting.NativeMethods;
+using Oriel.Native.Interop;
+using static Oriel.Native.Interop.User32;
+using static Oriel.Native.Interop.Shcore;
 
 namespace Oriel.Native.Hosting;
 

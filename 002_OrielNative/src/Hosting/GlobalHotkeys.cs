@@ -1,4 +1,5 @@
-using static Oriel.Native.Hosting.NativeMethods;
+using static Oriel.Native.Interop.User32;
+using static Oriel.Native.Interop.Wtsapi32;
 
 namespace Oriel.Native.Hosting;
 

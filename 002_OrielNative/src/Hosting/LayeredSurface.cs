@@ -1,5 +1,7 @@
-using RECT = Oriel.Native.Interop.RECT;
+using Oriel.Native.Interop;
 using static Oriel.Native.Hosting.NativeMethods;
+using static Oriel.Native.Interop.User32;
+using static Oriel.Native.Interop.Gdi32;
 
 namespace Oriel.Native.Hosting;
 

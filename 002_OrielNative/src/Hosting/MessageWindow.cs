@@ -1,6 +1,9 @@
 using System.Runtime.InteropServices;
 using Oriel.Core;
+using Oriel.Native.Interop;
 using static Oriel.Native.Hosting.NativeMethods;
+using static Oriel.Native.Interop.Kernel32;
+using static Oriel.Native.Interop.User32;
 
 namespace Oriel.Native.Hosting;
 

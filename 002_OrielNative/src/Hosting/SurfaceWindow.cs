@@ -1,5 +1,8 @@
-using RECT = Oriel.Native.Interop.RECT;
+using Oriel.Native.Interop;
 using static Oriel.Native.Hosting.NativeMethods;
+using static Oriel.Native.Interop.Dwm;
+using static Oriel.Native.Interop.Gdi32;
+using static Oriel.Native.Interop.User32;
 
 namespace Oriel.Native.Hosting;
 

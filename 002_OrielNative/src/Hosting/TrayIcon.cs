@@ -1,4 +1,7 @@
+using Oriel.Native.Interop;
 using static Oriel.Native.Hosting.NativeMethods;
+using static Oriel.Native.Interop.Shell32;
+using static Oriel.Native.Interop.User32;
 
 namespace Oriel.Native.Hosting;
 

@@ -1,6 +1,8 @@
 using System.Runtime.InteropServices;
 using Oriel.Core;
-using static Oriel.Native.Hosting.NativeMethods;
+using Oriel.Native.Interop;
+using static Oriel.Native.Interop.Kernel32;
+using static Oriel.Native.Interop.User32;
 
 namespace Oriel.Native.Hosting;
 

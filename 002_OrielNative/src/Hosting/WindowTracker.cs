@@ -1,6 +1,6 @@
 using System.Runtime.InteropServices;
 using Oriel.Core;
-using static Oriel.Native.Hosting.NativeMethods;
+using static Oriel.Native.Interop.User32;
 
 namespace Oriel.Native.Hosting;
 

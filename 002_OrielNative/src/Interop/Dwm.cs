@@ -2,7 +2,7 @@ using System.Runtime.InteropServices;
 
 namespace Oriel.Native.Interop;
 
-/// <summary>dwmapi.dll: what the compositor knows about a window.</summary>
+/// <summary>dwmapi.dll: what the compositor knows about a window, and how it draws one of ours.</summary>
 public static partial class Dwm
 {
     /// <summary>The frame as drawn, without the invisible resize borders and shadow.</summary>
@@ -13,4 +13,7 @@ public static partial class Dwm
 
     [LibraryImport("dwmapi.dll")]
     public static unsafe partial int DwmGetWindowAttribute(IntPtr hwnd, uint attribute, void* value, uint size);
+
+    [LibraryImport("dwmapi.dll")]
+    public static unsafe partial int DwmSetWindowAttribute(nint hwnd, uint attribute, void* value, uint size);
 }

@@ -118,3 +118,84 @@ public struct PROPVARIANT
     public IntPtr pwszVal;
     private IntPtr _rest;
 }
+
+[StructLayout(LayoutKind.Sequential)]
+public unsafe struct WNDCLASSEXW
+{
+    public uint cbSize, style;
+    public nint lpfnWndProc;
+    public int cbClsExtra, cbWndExtra;
+    public nint hInstance, hIcon, hCursor, hbrBackground;
+    public char* lpszMenuName, lpszClassName;
+    public nint hIconSm;
+}
+
+[StructLayout(LayoutKind.Sequential)]
+public unsafe struct NOTIFYICONDATAW
+{
+    public uint cbSize;
+    public nint hWnd;
+    public uint uID, uFlags, uCallbackMessage;
+    public nint hIcon;
+    public fixed char szTip[128];
+    public uint dwState, dwStateMask;
+    public fixed char szInfo[256];
+    public uint uVersion;
+    public fixed char szInfoTitle[64];
+    public uint dwInfoFlags;
+    public Guid guidItem;
+    public nint hBalloonIcon;
+}
+
+[StructLayout(LayoutKind.Sequential)]
+public struct APPBARDATA
+{
+    public uint cbSize;
+    public nint hWnd;
+    public uint uCallbackMessage, uEdge;
+    public RECT rc;
+    public nint lParam;
+}
+
+[StructLayout(LayoutKind.Sequential)]
+public struct KBDLLHOOKSTRUCT
+{
+    public uint vkCode, scanCode, flags, time;
+    public nuint dwExtraInfo;
+}
+
+[StructLayout(LayoutKind.Sequential)]
+public struct BLENDFUNCTION { public byte BlendOp, BlendFlags, SourceConstantAlpha, AlphaFormat; }
+
+[StructLayout(LayoutKind.Sequential)]
+public struct LASTINPUTINFO { public uint cbSize, dwTime; }
+
+[StructLayout(LayoutKind.Sequential)]
+public struct SHQUERYRBINFO
+{
+    public uint cbSize;
+    public long i64Size, i64NumItems;
+}
+
+[StructLayout(LayoutKind.Sequential)]
+public struct DATA_BLOB
+{
+    public uint cbData;
+    public nint pbData;
+}
+
+/// <summary>One privilege and its attributes: the LUID is split in its two halves.</summary>
+[StructLayout(LayoutKind.Sequential)]
+public struct TOKEN_PRIVILEGES
+{
+    public uint PrivilegeCount, LuidLow;
+    public int LuidHigh;
+    public uint Attributes;
+}
+
+/// <summary>The panel's level (0–100) on mains and on battery, and which of them is in force.</summary>
+[StructLayout(LayoutKind.Sequential)]
+public struct DISPLAY_BRIGHTNESS
+{
+    public byte ucDisplayPolicy, ucACBrightness, ucDCBrightness;
+}

@@ -1,6 +1,7 @@
 using Microsoft.Win32;
 using Oriel.Core;
 using Oriel.Core.Safety;
+using Oriel.Native.Interop;
 
 namespace Oriel.Native.Platform;
 
@@ -113,7 +114,7 @@ public static class AppearanceController
     {
         const int capacity = 1024;
         char* buffer = stackalloc char[capacity];
-        if (!Win32.SystemParametersInfoW(Win32.SPI_GETDESKWALLPAPER, capacity, buffer, 0)) return null;
+        if (!User32.SystemParametersInfoW(Win32.SPI_GETDESKWALLPAPER, capacity, buffer, 0)) return null;
         var path = new string(buffer);
         return path.Length > 0 ? path : null;
     }
@@ -122,7 +123,7 @@ public static class AppearanceController
     {
         fixed (char* value = path)
         {
-            if (!Win32.SystemParametersInfoW(Win32.SPI_SETDESKWALLPAPER, 0, value, Win32.SPIF_UPDATEINIFILE | Win32.SPIF_SENDCHANGE))
+            if (!User32.SystemParametersInfoW(Win32.SPI_SETDESKWALLPAPER, 0, value, Win32.SPIF_UPDATEINIFILE | Win32.SPIF_SENDCHANGE))
                 Log.Warn("Windows did not take the wallpaper " + path);
         }
     }

@@ -1,4 +1,5 @@
 using Oriel.Core;
+using Oriel.Native.Interop;
 
 namespace Oriel.Native.Platform;
 
@@ -15,8 +16,8 @@ public static class Backlight
     {
         using var lcd = Open();
         if (lcd.IsInvalid) return null;
-        Win32.DISPLAY_BRIGHTNESS now;
-        if (!Win32.DeviceIoControl(lcd, Query, null, 0, &now, (uint)sizeof(Win32.DISPLAY_BRIGHTNESS), out _, 0)) return null;
+        DISPLAY_BRIGHTNESS now;
+        if (!Kernel32.DeviceIoControl(lcd, Query, null, 0, &now, (uint)sizeof(DISPLAY_BRIGHTNESS), out _, 0)) return null;
         // The policy says which power source is in force, and so which level is on the panel.
         return now.ucDisplayPolicy == PolicyDc ? now.ucDCBrightness : now.ucACBrightness;
     }
@@ -27,7 +28,7 @@ public static class Backlight
         using var lcd = Open();
         if (lcd.IsInvalid) return;
         byte* levels = stackalloc byte[256];
-        if (!Win32.DeviceIoControl(lcd, QuerySupported, null, 0, levels, 256, out uint count, 0) || count == 0)
+        if (!Kernel32.DeviceIoControl(lcd, QuerySupported, null, 0, levels, 256, out uint count, 0) || count == 0)
         {
             Log.Warn("The panel reports no brightness levels");
             return;
@@ -35,11 +36,11 @@ public static class Backlight
         byte nearest = levels[0];
         for (int i = 1; i < count; i++)
             if (Math.Abs(levels[i] - percent) < Math.Abs(nearest - percent)) nearest = levels[i];
-        var level = new Win32.DISPLAY_BRIGHTNESS { ucDisplayPolicy = PolicyBoth, ucACBrightness = nearest, ucDCBrightness = nearest };
-        if (!Win32.DeviceIoControl(lcd, SetLevel, &level, (uint)sizeof(Win32.DISPLAY_BRIGHTNESS), null, 0, out _, 0))
+        var level = new DISPLAY_BRIGHTNESS { ucDisplayPolicy = PolicyBoth, ucACBrightness = nearest, ucDCBrightness = nearest };
+        if (!Kernel32.DeviceIoControl(lcd, SetLevel, &level, (uint)sizeof(DISPLAY_BRIGHTNESS), null, 0, out _, 0))
             Log.Warn("The panel did not take brightness " + nearest);
     }
 
     static Microsoft.Win32.SafeHandles.SafeFileHandle Open()
-        => Win32.CreateFileW(@"\\.\LCD", 0xC0000000 /*read, write*/, 0x3 /*share read, write*/, 0, 3 /*OPEN_EXISTING*/, 0, 0);
+        => Kernel32.CreateFileW(@"\\.\LCD", 0xC0000000 /*read, write*/, 0x3 /*share read, write*/, 0, 3 /*OPEN_EXISTING*/, 0, 0);
 }

@@ -1,3 +1,4 @@
+using Oriel.Native.Interop;
 namespace Oriel.Native.Platform;
 
 /// <summary>
@@ -9,11 +10,11 @@ public static class ClipboardText
     const uint CfUnicodeText = 13, GmemMoveable = 0x2;
 
     /// <summary>Set by password managers and the like on what must stay out of clipboard histories.</summary>
-    static readonly uint s_excludeFormat = Win32.RegisterClipboardFormatW("ExcludeClipboardContentFromMonitorProcessing");
+    static readonly uint s_excludeFormat = User32.RegisterClipboardFormatW("ExcludeClipboardContentFromMonitorProcessing");
 
-    public static bool Listen(nint hwnd) => Win32.AddClipboardFormatListener(hwnd);
+    public static bool Listen(nint hwnd) => User32.AddClipboardFormatListener(hwnd);
 
-    public static void StopListening(nint hwnd) => Win32.RemoveClipboardFormatListener(hwnd);
+    public static void StopListening(nint hwnd) => User32.RemoveClipboardFormatListener(hwnd);
 
     /// <summary>
     /// The text on the clipboard, or null when it holds none (or asks to be left out). Busy is
@@ -21,47 +22,47 @@ public static class ClipboardText
     /// </summary>
     public static unsafe string? Read(nint hwnd, out bool busy)
     {
-        busy = !Win32.OpenClipboard(hwnd);
+        busy = !User32.OpenClipboard(hwnd);
         if (busy) return null;
         try
         {
-            if (!Win32.IsClipboardFormatAvailable(CfUnicodeText)) return null;
-            if (s_excludeFormat != 0 && Win32.IsClipboardFormatAvailable(s_excludeFormat)) return null;
-            nint data = Win32.GetClipboardData(CfUnicodeText);
-            char* text = (char*)Win32.GlobalLock(data);
+            if (!User32.IsClipboardFormatAvailable(CfUnicodeText)) return null;
+            if (s_excludeFormat != 0 && User32.IsClipboardFormatAvailable(s_excludeFormat)) return null;
+            nint data = User32.GetClipboardData(CfUnicodeText);
+            char* text = (char*)Kernel32.GlobalLock(data);
             if (text is null) return null;
             try
             {
                 // Bounded by the block's size, and cut at the terminating null.
-                var chars = new ReadOnlySpan<char>(text, (int)((ulong)Win32.GlobalSize(data) / sizeof(char)));
+                var chars = new ReadOnlySpan<char>(text, (int)((ulong)Kernel32.GlobalSize(data) / sizeof(char)));
                 int end = chars.IndexOf('\0');
                 return new string(end >= 0 ? chars[..end] : chars);
             }
-            finally { Win32.GlobalUnlock(data); }
+            finally { Kernel32.GlobalUnlock(data); }
         }
-        finally { Win32.CloseClipboard(); }
+        finally { User32.CloseClipboard(); }
     }
 
     public static unsafe bool Write(nint hwnd, string text)
     {
-        if (!Win32.OpenClipboard(hwnd)) return false;
+        if (!User32.OpenClipboard(hwnd)) return false;
         try
         {
-            Win32.EmptyClipboard();
-            nint memory = Win32.GlobalAlloc(GmemMoveable, (nuint)((text.Length + 1) * sizeof(char)));
+            User32.EmptyClipboard();
+            nint memory = Kernel32.GlobalAlloc(GmemMoveable, (nuint)((text.Length + 1) * sizeof(char)));
             if (memory == 0) return false;
-            char* target = (char*)Win32.GlobalLock(memory);
+            char* target = (char*)Kernel32.GlobalLock(memory);
             if (target is not null)
             {
                 text.AsSpan().CopyTo(new Span<char>(target, text.Length));
                 target[text.Length] = '\0';
-                Win32.GlobalUnlock(memory);
+                Kernel32.GlobalUnlock(memory);
                 // Once set, the clipboard owns the block.
-                if (Win32.SetClipboardData(CfUnicodeText, memory) != 0) return true;
+                if (User32.SetClipboardData(CfUnicodeText, memory) != 0) return true;
             }
-            Win32.GlobalFree(memory);
+            Kernel32.GlobalFree(memory);
             return false;
         }
-        finally { Win32.CloseClipboard(); }
+        finally { User32.CloseClipboard(); }
     }
 }

@@ -3,6 +3,7 @@ using System.Security.Principal;
 using System.Text;
 using Microsoft.Win32;
 using Oriel.Core;
+using Oriel.Native.Interop;
 
 namespace Oriel.Native.Platform;
 
@@ -63,14 +64,14 @@ public static class TokenVault
     {
         fixed (byte* bytes = data)
         {
-            var input = new Win32.DATA_BLOB { cbData = (uint)data.Length, pbData = (nint)bytes };
-            Win32.DATA_BLOB output;
+            var input = new DATA_BLOB { cbData = (uint)data.Length, pbData = (nint)bytes };
+            DATA_BLOB output;
             bool done = protect
-                ? Win32.CryptProtectData(&input, "Oriel account", null, 0, 0, CryptProtectUiForbidden, &output)
-                : Win32.CryptUnprotectData(&input, 0, null, 0, 0, CryptProtectUiForbidden, &output);
+                ? Crypt32.CryptProtectData(&input, "Oriel account", null, 0, 0, CryptProtectUiForbidden, &output)
+                : Crypt32.CryptUnprotectData(&input, 0, null, 0, 0, CryptProtectUiForbidden, &output);
             if (!done) return null;
             try { return new ReadOnlySpan<byte>((void*)output.pbData, (int)output.cbData).ToArray(); }
-            finally { Win32.LocalFree(output.pbData); }
+            finally { Kernel32.LocalFree(output.pbData); }
         }
     }
 }
@@ -112,7 +113,7 @@ public static class UserAccount
     {
         char* buffer = stackalloc char[256];
         uint length = 256;
-        return Win32.GetUserNameExW(NameDisplay, buffer, ref length) && length > 0
+        return Secur32.GetUserNameExW(NameDisplay, buffer, ref length) && length > 0
             ? new string(buffer, 0, (int)length)
             : Environment.UserName;
     }

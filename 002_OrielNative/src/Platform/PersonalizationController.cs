@@ -2,6 +2,7 @@ using Microsoft.Win32;
 using Oriel.Core;
 using Oriel.Core.Appearance;
 using Oriel.Core.Safety;
+using Oriel.Native.Interop;
 
 namespace Oriel.Native.Platform;
 
@@ -134,7 +135,7 @@ public static class PersonalizationController
     public static void Play(string path)
     {
         const uint SndAsync = 0x1, SndNoDefault = 0x2, SndFilename = 0x20000;
-        Win32.PlaySoundW(path, 0, SndFilename | SndAsync | SndNoDefault);
+        Winmm.PlaySoundW(path, 0, SndFilename | SndAsync | SndNoDefault);
     }
 
     /// <summary>Puts a recorded group of values back and forgets it; false when none was recorded.</summary>
@@ -153,5 +154,5 @@ public static class PersonalizationController
     }
 
     static unsafe void ReloadPointers()
-        => Win32.SystemParametersInfoW(Win32.SPI_SETCURSORS, 0, null, Win32.SPIF_UPDATEINIFILE | Win32.SPIF_SENDCHANGE);
+        => User32.SystemParametersInfoW(Win32.SPI_SETCURSORS, 0, null, Win32.SPIF_UPDATEINIFILE | Win32.SPIF_SENDCHANGE);
 }

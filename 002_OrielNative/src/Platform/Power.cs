@@ -1,4 +1,5 @@
 using Oriel.Core;
+using Oriel.Native.Interop;
 
 namespace Oriel.Native.Platform;
 
@@ -16,7 +17,7 @@ public static class KeepAwake
     public static void Set(bool on)
     {
         uint flags = on ? EsContinuous | EsSystemRequired | EsDisplayRequired : EsContinuous;
-        if (Win32.SetThreadExecutionState(flags) != 0) IsOn = on;
+        if (Kernel32.SetThreadExecutionState(flags) != 0) IsOn = on;
         else Log.Warn("Windows refused the keep-awake request");
     }
 }
@@ -29,9 +30,9 @@ public static class Idle
     /// <summary>The tick count of the last input; it changes whenever the user does anything.</summary>
     public static unsafe uint LastInputStamp()
     {
-        var info = new Win32.LASTINPUTINFO { cbSize = (uint)sizeof(Win32.LASTINPUTINFO) };
+        var info = new LASTINPUTINFO { cbSize = (uint)sizeof(LASTINPUTINFO) };
         // Should the call fail, input is taken as happening now, so nothing thinks the user is away.
-        return Win32.GetLastInputInfo(&info) ? info.dwTime : unchecked((uint)Environment.TickCount);
+        return User32.GetLastInputInfo(&info) ? info.dwTime : unchecked((uint)Environment.TickCount);
     }
 }
 
@@ -40,7 +41,7 @@ public static class PowerActions
 {
     public static void Lock()
     {
-        if (!Win32.LockWorkStation()) Log.Warn("Windows did not lock");
+        if (!User32.LockWorkStation()) Log.Warn("Windows did not lock");
     }
 
     /// <summary>
@@ -50,21 +51,21 @@ public static class PowerActions
     public static void Sleep() => Task.Run(() =>
     {
         EnableShutdownPrivilege();
-        if (Win32.SetSuspendState(0, 0, 0) == 0) Log.Warn("Windows did not go to sleep");
+        if (PowrProf.SetSuspendState(0, 0, 0) == 0) Log.Warn("Windows did not go to sleep");
     });
 
     static unsafe void EnableShutdownPrivilege()
     {
         const uint TokenAdjustPrivileges = 0x20, TokenQuery = 0x8, SePrivilegeEnabled = 0x2;
-        if (!Win32.OpenProcessToken(Win32.GetCurrentProcess(), TokenAdjustPrivileges | TokenQuery, out nint token)) return;
+        if (!Advapi32.OpenProcessToken(Kernel32.GetCurrentProcess(), TokenAdjustPrivileges | TokenQuery, out nint token)) return;
         try
         {
-            if (!Win32.LookupPrivilegeValueW(null, "SeShutdownPrivilege", out long luid)) return;
-            var privileges = new Win32.TOKEN_PRIVILEGES
+            if (!Advapi32.LookupPrivilegeValueW(null, "SeShutdownPrivilege", out long luid)) return;
+            var privileges = new TOKEN_PRIVILEGES
             {
                 PrivilegeCount = 1, LuidLow = (uint)luid, LuidHigh = (int)(luid >> 32), Attributes = SePrivilegeEnabled,
             };
-            Win32.AdjustTokenPrivileges(token, false, &privileges, 0, 0, 0);
+            Advapi32.AdjustTokenPrivileges(token, false, &privileges, 0, 0, 0);
         }
         finally { Interop.Kernel32.CloseHandle(token); }
     }

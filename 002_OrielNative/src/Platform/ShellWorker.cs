@@ -1,5 +1,6 @@
 using System.Collections.Concurrent;
 using Oriel.Core;
+using Oriel.Native.Interop;
 using Oriel.Native.Platform;
 
 // The shell's own helpers, named where their callers look for them, beside ShellItems.
@@ -44,14 +45,14 @@ public static class RecycleBin
 {
     public static unsafe long ItemCount()
     {
-        var info = new Win32.SHQUERYRBINFO { cbSize = (uint)sizeof(Win32.SHQUERYRBINFO) };
-        return Win32.SHQueryRecycleBinW(null, &info) >= 0 ? info.i64NumItems : 0;
+        var info = new SHQUERYRBINFO { cbSize = (uint)sizeof(SHQUERYRBINFO) };
+        return Shell32.SHQueryRecycleBinW(null, &info) >= 0 ? info.i64NumItems : 0;
     }
 
     /// <summary>Empties it with Windows' own confirmation, owned by <paramref name="owner"/>.</summary>
     public static bool Empty(nint owner)
     {
-        int hr = Win32.SHEmptyRecycleBinW(owner, null, 0);
+        int hr = Shell32.SHEmptyRecycleBinW(owner, null, 0);
         if (hr < 0) Log.Warn($"Recycle Bin not emptied: 0x{hr:X8}");
         return hr >= 0;
     }

@@ -29,7 +29,7 @@ public static class TaskbarController
     /// <summary>Hides the taskbar windows again, for when Explorer shows them on its own.</summary>
     public static void HideWindows()
     {
-        foreach (var bar in Bars()) User32.ShowWindowAsync(bar, Win32.SW_HIDE);
+        foreach (var bar in Bars()) User32.ShowWindowAsync(bar, User32.SW_HIDE);
     }
 
     public static void Restore(BackupStore backup)
@@ -75,18 +75,18 @@ public static class TaskbarController
 
     static unsafe uint GetState()
     {
-        var data = new Win32.APPBARDATA { cbSize = (uint)sizeof(Win32.APPBARDATA) };
-        return (uint)Win32.SHAppBarMessage(AbmGetState, &data);
+        var data = new APPBARDATA { cbSize = (uint)sizeof(APPBARDATA) };
+        return (uint)Shell32.SHAppBarMessage(AbmGetState, &data);
     }
 
     static unsafe void SetState(uint state)
     {
-        var data = new Win32.APPBARDATA
+        var data = new APPBARDATA
         {
-            cbSize = (uint)sizeof(Win32.APPBARDATA),
+            cbSize = (uint)sizeof(APPBARDATA),
             hWnd = User32.FindWindowW(PrimaryClass, null),
             lParam = (nint)state,
         };
-        Win32.SHAppBarMessage(AbmSetState, &data);
+        Shell32.SHAppBarMessage(AbmSetState, &data);
     }
 }
