@@ -473,8 +473,11 @@ internal sealed partial class ShellController
         // The tray tooltip loses its safe-mode text, so the icon is replaced.
         _tray = new TrayIcon(_host.Handle, IconPath, "Oriel");
         _tray.Add();
+        // Safe mode skipped the trial check and the account; a trial that has ended restarts Oriel locked out.
+        if (Pro.State == ProState.TrialEnded) { CheckTrial(); return; }
         ApplyAppearance();
         StartSurfaces();
+        StartAccount();
     }
 
     private void ApplyDockSettings()

@@ -86,7 +86,10 @@ internal sealed class TopBarWindow : Window
                 },
             },
         };
-        left.Children.Add(BarButton(mark, b => Open(OrielMenu(), b, FlyoutPlacementMode.BottomEdgeAlignedLeft), "Oriel"));
+        var markButton = BarButton(mark, b => Open(OrielMenu(), b, FlyoutPlacementMode.BottomEdgeAlignedLeft), "Oriel");
+        // A right click on the mark peeks at the hidden Windows taskbar; a second one puts it away.
+        markButton.RightTapped += (_, _) => _shell.PeekTaskbar();
+        left.Children.Add(markButton);
         _appName = Text("Desktop");
         _appName.FontWeight = Microsoft.UI.Text.FontWeights.SemiBold;
         _appName.MaxWidth = 240;
@@ -105,6 +108,8 @@ internal sealed class TopBarWindow : Window
         _battery = Icon("\uE83F");
         _volume = Icon("\uE995");
         _status = BarButton(Row(_battery, _volume), _ => ToggleControlCenter(), "Control Center");
+        // A right click opens Windows' own Quick Settings, for what Control Center does not hold.
+        _status.RightTapped += (_, _) => _shell.OpenQuickSettings();
         _clock = Text("");
         _clockButton = BarButton(_clock, _ => ToggleDayPanel(), "Date and time");
         right.Children.Add(_focus);
@@ -188,12 +193,15 @@ internal sealed class TopBarWindow : Window
 
     /// <summary>
     /// Shows the app in front. <paramref name="identity"/> is the name Oriel's own windows give
-    /// themselves; other windows are named by the shell. Oriel's surfaces (this bar, the dock, a
-    /// flyout) leave the last app in place, so the menus still act on it.
+    /// themselves; other windows are named by the shell. Oriel's surfaces (this bar, its flyouts,
+    /// the dock, search) come undescribed, so the window in front is asked for its process: they
+    /// leave the last app in place, so the menus still act on it.
     /// </summary>
     public void ShowActiveApp(WindowInfo? window, string? identity)
     {
-        if (identity is null && window?.ProcessId == (uint)Environment.ProcessId) return;
+        if (identity is null && window is null
+            && User32.GetWindowThreadProcessId(WindowActions.Foreground, out var process) != 0
+            && process == Environment.ProcessId) return;
         _target = window;
         var version = ++_nameVersion;
         if (identity is not null || window is not { ExePath: { } exe })
