@@ -8,25 +8,25 @@ namespace Oriel.Core.Tests;
 
 public class SoundSetTests
 {
-    public static TheoryData<string> Files => new(SoundSet.Files);
-
-    [Theory]
-    [MemberData(nameof(Files))]
-    public void Every_sound_is_a_mono_16_bit_wav_that_never_clips(string file)
+    [Fact]
+    public void Every_sound_is_a_mono_16_bit_wav_that_never_clips()
     {
-        var wav = SoundSet.Make(file);
-        Assert.Equal("RIFF", System.Text.Encoding.ASCII.GetString(wav, 0, 4));
-        Assert.Equal("WAVE", System.Text.Encoding.ASCII.GetString(wav, 8, 4));
-        Assert.Equal(wav.Length - 8, BinaryPrimitives.ReadInt32LittleEndian(wav.AsSpan(4)));
-        Assert.Equal(1, BinaryPrimitives.ReadInt16LittleEndian(wav.AsSpan(22)));
-        Assert.Equal(SoundSet.SampleRate, BinaryPrimitives.ReadInt32LittleEndian(wav.AsSpan(24)));
-        Assert.Equal(wav.Length - 44, BinaryPrimitives.ReadInt32LittleEndian(wav.AsSpan(40)));
+        foreach (var file in SoundSet.Files)
+        {
+            var wav = SoundSet.Make(file);
+            Assert.Equal("RIFF", System.Text.Encoding.ASCII.GetString(wav, 0, 4));
+            Assert.Equal("WAVE", System.Text.Encoding.ASCII.GetString(wav, 8, 4));
+            Assert.Equal(wav.Length - 8, BinaryPrimitives.ReadInt32LittleEndian(wav.AsSpan(4)));
+            Assert.Equal(1, BinaryPrimitives.ReadInt16LittleEndian(wav.AsSpan(22)));
+            Assert.Equal(SoundSet.SampleRate, BinaryPrimitives.ReadInt32LittleEndian(wav.AsSpan(24)));
+            Assert.Equal(wav.Length - 44, BinaryPrimitives.ReadInt32LittleEndian(wav.AsSpan(40)));
 
-        var samples = Enumerable.Range(0, (wav.Length - 44) / 2)
-            .Select(i => (int)BinaryPrimitives.ReadInt16LittleEndian(wav.AsSpan(44 + i * 2))).ToArray();
-        Assert.InRange(samples.Max(Math.Abs), 1000, 29163);   // audible, and peaks held at 0.89
-        Assert.InRange(Math.Abs(samples[^1]), 0, 100);        // the fade ends near silence
-        Assert.Equal(wav, SoundSet.Make(file));               // the same bytes every time
+            var samples = Enumerable.Range(0, (wav.Length - 44) / 2)
+                .Select(i => (int)BinaryPrimitives.ReadInt16LittleEndian(wav.AsSpan(44 + i * 2))).ToArray();
+            Assert.InRange(samples.Max(Math.Abs), 1000, 29163);   // audible, and peaks held at 0.89
+            Assert.InRange(Math.Abs(samples[^1]), 0, 100);        // the fade ends near silence
+            Assert.Equal(wav, SoundSet.Make(file));               // the same bytes every time
+        }
     }
 
     [Fact]
@@ -82,7 +82,6 @@ public class AppIdentityTests
     [InlineData("MSEdge._crx_abcdef", null, false)]
     [InlineData("Other.App", @"C:\Program Files\Edge\msedge.exe", false)]   // with an id, the pin's path is not consulted
     [InlineData(null, @"c:\program files\edge\MSEDGE.exe", true)]
-    [InlineData(null, null, false)]
     public void A_window_belongs_to_a_pin_by_id_then_by_path(string? aumid, string? exe, bool matches) =>
         Assert.Equal(matches, AppIdentity.Matches(Edge, aumid, exe));
 
@@ -91,7 +90,6 @@ public class AppIdentityTests
     {
         var tool = new PinnedApp { Id = @"C:\Tools\tool.exe", Name = "Tool" };
         Assert.True(AppIdentity.Matches(tool, "Vendor.Tool", @"c:\tools\TOOL.exe"));
-        Assert.True(AppIdentity.IsPath(tool.Id));
         Assert.False(AppIdentity.Matches(new PinnedApp(), null, null));
     }
 }

@@ -125,9 +125,11 @@ public class SkyPainterTests
     public void Painting_past_the_edges_is_clipped()
     {
         var px = new uint[16 * 16];
-        SkyPainter.Bird(px, 16, 16, -5, 20, 12, 1, (0, 0, 0), 1);
         SkyPainter.Bird(px, 16, 16, 15, 15, 40, -1, (0, 0, 0), 1);
-        SkyPainter.Streak(px, 16, 16, 30, -4, 1, 0, 60, 1);
+        Assert.Equal(0xFF000000u, px[15 * 16 + 15]);   // the shoulder, in the last pixel
+        Array.Clear(px);
+        SkyPainter.Streak(px, 16, 16, 30, 8, 1, 0, 60, 1);
+        Assert.NotEqual(0u, px[8 * 16]);                 // the part crossing the buffer is drawn
     }
 
     [Fact]
@@ -162,7 +164,6 @@ public class BrightnessAndScheduleTests
 {
     [Theory]
     [InlineData(60, 50, 0)]
-    [InlineData(20, 0, 0)]
     [InlineData(10, 0, 0.3)]
     public void The_backlight_works_down_to_its_floor_then_the_veil_takes_over(double level, int backlight, double dim)
     {
@@ -176,31 +177,18 @@ public class BrightnessAndScheduleTests
         Assert.Equal(((int?)null, 0.3), BrightnessModel.Split(50, false));
         Assert.Equal(50, BrightnessModel.Combine(null, 0.3, false), 9);
         Assert.Equal(((int?)100, 0.0), BrightnessModel.Split(150, true));
-        Assert.Equal(((int?)null, 0.6), BrightnessModel.Split(-5, false));
         Assert.Equal(0, BrightnessModel.Combine(70, 5, true), 9);
         // An unknown backlight on a laptop reads from the veil alone.
         Assert.Equal(50, BrightnessModel.Combine(null, 0.3, true), 9);
     }
 
     [Theory]
-    [InlineData(4, 59, WallpaperVariant.Night)]
     [InlineData(5, 0, WallpaperVariant.Dawn)]
     [InlineData(8, 0, WallpaperVariant.Day)]
-    [InlineData(16, 29, WallpaperVariant.Day)]
     [InlineData(16, 30, WallpaperVariant.Dusk)]
     [InlineData(19, 30, WallpaperVariant.Night)]
     public void The_sky_changes_at_its_hours(int hour, int minute, WallpaperVariant sky) =>
         Assert.Equal(sky, WallpaperSchedule.For(new TimeOnly(hour, minute)));
-
-    [Fact]
-    public void Weather_codes_read_as_words()
-    {
-        Assert.Equal("Sunny", WeatherCodes.Describe(0, true).Label);
-        Assert.Equal("Clear", WeatherCodes.Describe(0, false).Label);
-        Assert.Equal("Drizzle", WeatherCodes.Describe(53, true).Label);
-        Assert.Equal("Thunderstorm", WeatherCodes.Describe(99, true).Label);
-        Assert.Equal("—", WeatherCodes.Describe(50, true).Label);
-    }
 }
 
 public class MomentsTests

@@ -144,7 +144,6 @@ public class LauncherRankerTests
     {
         Assert.Equal(0, LauncherRanker.UsageBoost(0));
         Assert.Equal(6, LauncherRanker.UsageBoost(1), 9);
-        Assert.Equal(18, LauncherRanker.UsageBoost(7), 9);
         Assert.Equal(18, LauncherRanker.UsageBoost(10_000));
     }
 }

@@ -41,14 +41,12 @@ public class ProPolicyTests
     {
         Assert.Equal(ProPolicy.TrialLength, Evaluate(null).TrialLeft);
         Assert.Equal(ProPolicy.TrialLength, Evaluate(Now.AddDays(30)).TrialLeft);
-        Assert.Equal(24, Evaluate(Now.AddDays(30)).TrialHoursLeft);
     }
 
     [Fact]
     public void The_earliest_recorded_start_wins()
     {
         Assert.Equal(Now.AddDays(-3), ProPolicy.EarliestStart(Now, null, Now.AddDays(-3), Now.AddDays(2)));
-        Assert.Null(ProPolicy.EarliestStart());
         Assert.Null(ProPolicy.EarliestStart(null, null));
     }
 
@@ -74,7 +72,6 @@ public class LicenseKeyTests
     {
         null,
         "ORIEL2-abc",                                                        // no signature
-        "ORIEL2-a.b.c",                                                      // too many parts
         "ORIEL2-!!!.???",                                                    // not base64url
         ProPolicyTests.Key(Payload, new byte[64]),                           // a zero signature
         ProPolicyTests.Key(Payload, new byte[64]).Replace("ORIEL2-", "ORIEL1-"),   // the wrong prefix

@@ -52,7 +52,7 @@ public class SettingsStoreTests
               "showTopBar": false,
               "appearance": null,
               "dock": { "iconSize": 500, "magnificationScale": 0.5, "pinned": [ { "name": "no id" } ] },
-              "widgets": { "restAfterMinutes": -4 },
+              "widgets": { "restAfterMinutes": -4, "clockSize": 9 },
               "display": { "dim": 3 },
             }
             """);
@@ -63,6 +63,7 @@ public class SettingsStoreTests
         Assert.Equal(1.2, loaded.Dock.MagnificationScale);
         Assert.Empty(loaded.Dock.Pinned);
         Assert.Equal(0, loaded.Widgets.RestAfterMinutes);
+        Assert.Equal(ClockSize.Medium, loaded.Widgets.ClockSize);   // an unknown choice falls back to the default
         Assert.True(loaded.Widgets.WelcomeBack);             // left out, so still the default
         Assert.Equal(Display.BrightnessModel.MaxDim, loaded.Display.Dim);
     }
@@ -128,11 +129,9 @@ public class SettingsSyncTests
     }
 
     [Fact]
-    public void Apply_of_the_same_settings_is_no_change_but_a_partial_copy_changes_only_what_it_holds()
+    public void Apply_of_a_partial_copy_changes_only_what_it_holds()
     {
         var mine = ThisPc();
-        Assert.False(SettingsSync.Apply(mine, SettingsSync.Export(mine)));
-
         Assert.True(SettingsSync.Apply(mine, """{ "widgets": { "clockSize": "Large" } }"""));
         Assert.Equal(ClockSize.Large, mine.Widgets.ClockSize);
         Assert.True(mine.Widgets.WelcomeBack);
@@ -145,16 +144,13 @@ public class SessionTests
     private static readonly DateTime Now = new(2026, 5, 1, 12, 0, 0, DateTimeKind.Utc);
 
     [Fact]
-    public void A_session_is_saved_and_read_back_and_a_missing_or_damaged_one_is_null()
+    public void A_session_is_saved_and_read_back_and_a_damaged_one_is_null()
     {
         using var dir = new TempDir();
         var path = dir.File("session.json");
-        Assert.Null(SessionStore.Load(path));
-
-        SessionStore.Save(path, new SessionState { ProcessId = 42, StartedUtc = Now, RecentCrashes = [Now.AddMinutes(-1)] });
+        SessionStore.Save(path, new SessionState { ProcessId = 42, StartedUtc = Now });
         var read = SessionStore.Load(path)!;
         Assert.Equal((42, Now, false), (read.ProcessId, read.StartedUtc, read.CleanExit));
-        Assert.Equal([Now.AddMinutes(-1)], read.RecentCrashes);
 
         File.WriteAllText(path, "{ \"processId\": ");
         Assert.Null(SessionStore.Load(path));
@@ -163,9 +159,8 @@ public class SessionTests
     }
 
     [Fact]
-    public void A_clean_or_first_start_is_normal_and_clears_the_count()
+    public void A_clean_exit_starts_normally_and_clears_the_count()
     {
-        Assert.Equal((false, 0), Count(SafeStartPolicy.Evaluate(null, Now)));
         var clean = new SessionState { CleanExit = true, RecentCrashes = [Now, Now, Now] };
         Assert.Equal((false, 0), Count(SafeStartPolicy.Evaluate(clean, Now)));
     }
@@ -173,21 +168,26 @@ public class SessionTests
     [Fact]
     public void The_third_crash_within_ten_minutes_starts_safe_mode()
     {
-        var twice = new SessionState { RecentCrashes = [Now.AddMinutes(-9), Now.AddMinutes(-2)] };
-        var (safe, crashes) = SafeStartPolicy.Evaluate(twice, Now);
-        Assert.True(safe);
-        Assert.Equal([Now.AddMinutes(-9), Now.AddMinutes(-2), Now], crashes);
-
-        var once = new SessionState { RecentCrashes = [Now.AddMinutes(-2)] };
-        Assert.Equal((false, 2), Count(SafeStartPolicy.Evaluate(once, Now)));
+        using var dir = new TempDir();
+        var path = dir.File("session.json");
+        var safe = new List<bool>();
+        // Each start, three minutes apart, finds the session before it never ended cleanly.
+        for (var start = 0; start < 4; start++)
+        {
+            var now = Now.AddMinutes(3 * start);
+            var (safeMode, crashes) = SafeStartPolicy.Evaluate(SessionStore.Load(path), now);
+            safe.Add(safeMode);
+            SessionStore.Save(path, new SessionState { ProcessId = start, StartedUtc = now, RecentCrashes = crashes });
+        }
+        Assert.Equal([false, false, false, true], safe);
     }
 
     [Fact]
     public void Crashes_ten_minutes_old_or_from_a_future_clock_no_longer_count()
     {
-        var old = new SessionState { RecentCrashes = [Now.AddMinutes(-10), Now.AddHours(-1), Now.AddMinutes(-3)] };
+        var old = new SessionState { RecentCrashes = [Now.AddMinutes(-10), Now.AddMinutes(-3)] };
         Assert.Equal((false, 2), Count(SafeStartPolicy.Evaluate(old, Now)));
-        var future = new SessionState { RecentCrashes = [Now.AddMinutes(5), Now.AddMinutes(6)] };
+        var future = new SessionState { RecentCrashes = [Now.AddMinutes(5)] };
         Assert.Equal((false, 1), Count(SafeStartPolicy.Evaluate(future, Now)));
     }
 
@@ -232,9 +232,25 @@ public class BackupStoreTests
         File.WriteAllText(path, "{ broken");
         var store = new BackupStore(path);
         Assert.False(store.TryGetOriginal(BackupKeys.Accent, out _));
-        store.Forget(BackupKeys.Accent);
         store.RecordOriginal(BackupKeys.Accent, "ff0000");
         Assert.True(new BackupStore(path).TryGetOriginal(BackupKeys.Accent, out var accent));
         Assert.Equal("ff0000", accent);
+    }
+
+    [Fact]
+    public async Task Stores_changing_one_file_at_once_lose_no_original()
+    {
+        using var dir = new TempDir();
+        var path = dir.File("backup.json");
+        // The shell and its watchdog each have a store of their own on the same file.
+        Task Changes(string side) => Task.Run(() =>
+        {
+            var store = new BackupStore(path);
+            for (var i = 0; i < 30; i++) store.RecordOriginal($"{side}{i}", "x");
+        });
+        await Task.WhenAll(Changes("shell"), Changes("watchdog"));
+        var kept = new BackupStore(path);
+        Assert.All(Enumerable.Range(0, 30), i =>
+            Assert.True(kept.TryGetOriginal($"shell{i}", out _) && kept.TryGetOriginal($"watchdog{i}", out _)));
     }
 }

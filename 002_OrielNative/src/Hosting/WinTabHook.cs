@@ -25,6 +25,8 @@ public sealed unsafe class WinTabHook : IDisposable
 
     private static WinTabHook? s_current;
     private nint _hook;
+    private Thread? _thread;
+    private uint _threadId;
     /// <summary>True from the Alt+Tab that opened the switcher until it ends.</summary>
     private volatile bool _switching;
     /// <summary>Keys whose press was taken, so their release is taken too.</summary>
@@ -57,13 +59,27 @@ public sealed unsafe class WinTabHook : IDisposable
     /// <summary>Whether Alt is held now; the hook does not always hear its release.</summary>
     public static bool AltDown => KeyDown(VkMenu);
 
-    /// <summary>Installs the hook; must run on a thread with a message loop, the UI thread.</summary>
+    /// <summary>
+    /// Installs the hook on a thread of its own with its own message loop, so a busy UI thread never
+    /// holds up typing or gets the hook dropped by Windows; the events arrive on that thread.
+    /// </summary>
     public void Start()
     {
-        if (_hook != 0) return;
+        if (_thread is not null) return;
         s_current = this;
-        _hook = SetWindowsHookExW(WhKeyboardLl, &OnKey, GetModuleHandle(0), 0);
-        if (_hook == 0) Log.Warn($"Keyboard hook unavailable (error {Marshal.GetLastPInvokeError()}); Win+Tab and Alt+Tab stay with Windows");
+        using var ready = new ManualResetEventSlim();
+        _thread = new Thread(() =>
+        {
+            _threadId = GetCurrentThreadId();
+            _hook = SetWindowsHookExW(WhKeyboardLl, &OnKey, GetModuleHandle(0), 0);
+            if (_hook == 0) Log.Warn($"Keyboard hook unavailable (error {Marshal.GetLastPInvokeError()}); Win+Tab and Alt+Tab stay with Windows");
+            ready.Set();
+            MSG msg;
+            while (_hook != 0 && GetMessageW(&msg, 0, 0, 0) > 0) { }
+            if (_hook != 0) { UnhookWindowsHookEx(_hook); _hook = 0; }
+        }) { IsBackground = true, Name = "Oriel keyboard hook" };
+        _thread.Start();
+        ready.Wait();
     }
 
     /// <summary>Ends the switch, so the keys it was taking go back to Windows.</summary>
@@ -107,6 +123,8 @@ public sealed unsafe class WinTabHook : IDisposable
             }
             return Hold(vk);
         }
+        // A held key repeats its press: the repeats of a taken key are taken too, without acting again.
+        if (_taken.Contains(vk)) return true;
         if (AltTabEnabled && vk == VkTab && (key->flags & LlkhfAltDown) != 0 && !ctrl && !win)
         {
             _switching = true;
@@ -149,7 +167,8 @@ public sealed unsafe class WinTabHook : IDisposable
 
     public void Dispose()
     {
-        if (_hook != 0) { UnhookWindowsHookEx(_hook); _hook = 0; }
+        // WM_QUIT ends the hook thread's loop, which then removes the hook on its own thread.
+        if (_threadId != 0) PostThreadMessageW(_threadId, 0x0012, 0, 0);
         if (s_current == this) s_current = null;
         _switching = false;
     }

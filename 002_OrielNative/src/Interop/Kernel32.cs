@@ -32,6 +32,9 @@ public static partial class Kernel32
     public static partial nint GetCurrentProcess();
 
     [LibraryImport("kernel32.dll")]
+    public static partial uint GetCurrentThreadId();
+
+    [LibraryImport("kernel32.dll")]
     public static partial uint SetThreadExecutionState(uint flags);
 
     [LibraryImport("kernel32.dll")]

@@ -27,6 +27,16 @@ public struct POINT
 }
 
 [StructLayout(LayoutKind.Sequential)]
+public struct MSG
+{
+    public nint hwnd;
+    public uint message;
+    public nint wParam, lParam;
+    public uint time;
+    public POINT pt;
+}
+
+[StructLayout(LayoutKind.Sequential)]
 public struct SIZE
 {
     public int cx, cy;

@@ -209,6 +209,13 @@ public static partial class User32
     public static partial nint CallNextHookEx(nint hook, int code, nint wParam, nint lParam);
 
     [LibraryImport("user32.dll")]
+    public static unsafe partial int GetMessageW(MSG* msg, nint hwnd, uint filterMin, uint filterMax);
+
+    [LibraryImport("user32.dll")]
+    [return: MarshalAs(UnmanagedType.Bool)]
+    public static partial bool PostThreadMessageW(uint threadId, uint msg, nint wParam, nint lParam);
+
+    [LibraryImport("user32.dll")]
     public static unsafe partial nint SetWinEventHook(uint eventMin, uint eventMax, nint module,
         delegate* unmanaged<nint, uint, nint, int, int, uint, uint, void> proc, uint processId, uint threadId, uint flags);
 

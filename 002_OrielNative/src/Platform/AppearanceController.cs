@@ -71,7 +71,8 @@ public static class AppearanceController
                 Directory.CreateDirectory(backupDir);
                 string extension = Path.GetExtension(shown);
                 string copy = Path.Combine(backupDir, "wallpaper" + (extension.Length > 0 ? extension : ".jpg"));
-                File.Copy(shown, copy, overwrite: true);
+                // After a restore that fell back on the copy, the picture on show is the copy itself.
+                if (!string.Equals(shown, copy, StringComparison.OrdinalIgnoreCase)) File.Copy(shown, copy, overwrite: true);
                 backup.RecordOriginal(BackupKeys.WallpaperCopy, copy);
             }
             backup.RecordOriginal(BackupKeys.WallpaperStyle, desktop.GetValue("WallpaperStyle") as string ?? "");

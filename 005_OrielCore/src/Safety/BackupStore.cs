@@ -1,3 +1,5 @@
+using System.Security.Cryptography;
+using System.Text;
 using System.Text.Json;
 
 namespace Oriel.Core.Safety;
@@ -11,15 +13,21 @@ namespace Oriel.Core.Safety;
 public sealed class BackupStore
 {
     private readonly string _path;
-    private readonly object _gate = new();
+    /// <summary>Named after the file, so every store on it, in any process, takes its turn.</summary>
+    private readonly string _mutexName;
 
     /// <param name="path">The backup file; see <see cref="BackupKeys"/> for the names kept in it.</param>
-    public BackupStore(string path) => _path = path;
+    public BackupStore(string path)
+    {
+        _path = path;
+        _mutexName = @"Local\Oriel.Backup." + Convert.ToHexString(
+            SHA256.HashData(Encoding.UTF8.GetBytes(Path.GetFullPath(path).ToUpperInvariant())));
+    }
 
     /// <summary>Records <paramref name="value"/> as the original of <paramref name="key"/>, unless one is already kept.</summary>
     public void RecordOriginal(string key, string value)
     {
-        lock (_gate)
+        using (Exclusive())
         {
             var entries = Read();
             if (entries.ContainsKey(key)) return;
@@ -31,7 +39,7 @@ public sealed class BackupStore
     /// <summary>The kept original of <paramref name="key"/>, if Oriel has changed that setting.</summary>
     public bool TryGetOriginal(string key, out string value)
     {
-        lock (_gate)
+        using (Exclusive())
         {
             if (Read().TryGetValue(key, out var found)) { value = found; return true; }
             value = "";
@@ -42,11 +50,28 @@ public sealed class BackupStore
     /// <summary>Drops the original of <paramref name="key"/> once it has been put back.</summary>
     public void Forget(string key)
     {
-        lock (_gate)
+        using (Exclusive())
         {
             var entries = Read();
             if (entries.Remove(key)) Write(entries);
         }
+    }
+
+    /// <summary>
+    /// Holds the file until disposed, so the shell, its watchdog and a restore never read and
+    /// write it at once and lose each other's originals.
+    /// </summary>
+    private Held Exclusive()
+    {
+        var mutex = new Mutex(false, _mutexName);
+        // Abandoned by a process that died holding it: the file is still whole, as AtomicFile writes it.
+        try { mutex.WaitOne(); } catch (AbandonedMutexException) { }
+        return new Held(mutex);
+    }
+
+    private readonly struct Held(Mutex mutex) : IDisposable
+    {
+        public void Dispose() { mutex.ReleaseMutex(); mutex.Dispose(); }
     }
 
     private Dictionary<string, string> Read()
