@@ -473,7 +473,11 @@ internal sealed partial class ShellController
         // The tray tooltip loses its safe-mode text, so the icon is replaced.
         _tray = new TrayIcon(_host.Handle, IconPath, "Oriel");
         _tray.Add();
-        // Safe mode skipped the trial check and the account; a trial that has ended restarts Oriel locked out.
+        // Safe mode skipped the trial check and the account; the trial's start is taken from its records as Start
+        // takes it, and a trial that has ended restarts Oriel locked out.
+        Settings.Pro.TrialStartedUtc = ProPolicy.EarliestStart([Settings.Pro.TrialStartedUtc, TrialRecord.Read()]) ?? DateTime.UtcNow;
+        TrialRecord.Write(Settings.Pro.TrialStartedUtc.Value);
+        SaveSettings();
         if (Pro.State == ProState.TrialEnded) { CheckTrial(); return; }
         ApplyAppearance();
         StartSurfaces();
