@@ -56,6 +56,12 @@ internal unsafe partial struct ID3D11Resource : IComIID
 	{
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
 		unsafe void GetType(D3D11_RESOURCE_DIMENSION* pResourceDimension);
+
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+		void SetEvictionPriority(uint EvictionPriority);
+
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+		uint GetEvictionPriority();
 	}
 }
 
