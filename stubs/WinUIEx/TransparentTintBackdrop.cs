@@ -23,6 +23,33 @@ public partial class TransparentTintBackdrop : SystemBackdrop
     {
         base.OnTargetConnected(connectedTarget, xamlRoot);
         connectedTarget.SystemBackdrop = Compositor.CreateColorBrush(TintColor);
+        if (xamlRoot?.ContentIslandEnvironment is { } island)
+            SeeThrough(Microsoft.UI.Win32Interop.GetWindowFromWindowId(island.AppWindowId));
+    }
+
+    /// <summary>
+    /// The brush clears only what XAML draws: the window's own surface under it stays opaque until
+    /// DWM blends it by its alpha, which blur behind an empty region turns on. Its background is
+    /// then erased to clear black, which that blending shows as nothing.
+    /// </summary>
+    private static unsafe void SeeThrough(nint hwnd)
+    {
+        var margins = default(Margins);
+        DwmExtendFrameIntoClientArea(hwnd, &margins);
+        var blur = new BlurBehind { dwFlags = 3 /* DWM_BB_ENABLE | DWM_BB_BLURREGION */, fEnable = 1, hRgnBlur = CreateRectRgn(-2, -2, -1, -1) };
+        DwmEnableBlurBehindWindow(hwnd, &blur);
+        DeleteObject(blur.hRgnBlur);
+        SetWindowSubclass(hwnd, &EraseClear, 1, 0);
+    }
+
+    [UnmanagedCallersOnly]
+    private static unsafe nint EraseClear(nint hwnd, uint message, nint wParam, nint lParam, nuint id, nuint data)
+    {
+        if (message != 0x0014 /* WM_ERASEBKGND */) return DefSubclassProc(hwnd, message, wParam, lParam);
+        Bounds client;
+        GetClientRect(hwnd, &client);
+        FillRect(wParam, &client, GetStockObject(4 /* BLACK_BRUSH */));
+        return 1;
     }
 
     protected override void OnTargetDisconnected(ICompositionSupportsSystemBackdrop disconnectedTarget)
@@ -60,4 +87,27 @@ public partial class TransparentTintBackdrop : SystemBackdrop
 
     [DllImport("CoreMessaging.dll")]
     private static extern int CreateDispatcherQueueController(DispatcherQueueOptions options, out nint dispatcherQueueController);
+
+    private struct Margins { public int Left, Right, Top, Bottom; }
+    private struct Bounds { public int Left, Top, Right, Bottom; }
+    private struct BlurBehind { public uint dwFlags; public int fEnable; public nint hRgnBlur; public int fTransitionOnMaximized; }
+
+    [LibraryImport("dwmapi.dll")]
+    private static unsafe partial int DwmExtendFrameIntoClientArea(nint hwnd, Margins* margins);
+    [LibraryImport("dwmapi.dll")]
+    private static unsafe partial int DwmEnableBlurBehindWindow(nint hwnd, BlurBehind* blurBehind);
+    [LibraryImport("gdi32.dll")]
+    private static partial nint CreateRectRgn(int left, int top, int right, int bottom);
+    [LibraryImport("gdi32.dll")]
+    private static partial int DeleteObject(nint handle);
+    [LibraryImport("gdi32.dll")]
+    private static partial nint GetStockObject(int index);
+    [LibraryImport("user32.dll")]
+    private static unsafe partial int GetClientRect(nint hwnd, Bounds* rect);
+    [LibraryImport("user32.dll")]
+    private static unsafe partial int FillRect(nint dc, Bounds* rect, nint brush);
+    [LibraryImport("comctl32.dll")]
+    private static unsafe partial int SetWindowSubclass(nint hwnd, delegate* unmanaged<nint, uint, nint, nint, nuint, nuint, nint> proc, nuint id, nuint data);
+    [LibraryImport("comctl32.dll")]
+    private static partial nint DefSubclassProc(nint hwnd, uint message, nint wParam, nint lParam);
 }
