@@ -84,7 +84,7 @@ public static partial class DesktopControl
     {
         var view = ViewFor(hwnd);
         if (view == 0) return false;
-        try { return WithDesktop(desktop, d => Call2(s_views, MoveViewSlot, view, d)); }
+        try { return WithDesktop(desktop, d => Call2(s_manager, MoveViewSlot, view, d)); }
         finally { Release(view); }
     }, false);
 

@@ -1,6 +1,7 @@
 using Microsoft.Win32;
 using Oriel.Core;
 using Oriel.Core.Safety;
+using Oriel.Native.Desktop;
 using Oriel.Native.Interop;
 
 namespace Oriel.Native.Platform;
@@ -56,9 +57,17 @@ public static class AppearanceController
     /// <summary>
     /// Sets <paramref name="picture"/> as the wallpaper, filling every screen. The first time, a
     /// copy of the picture on show goes into <paramref name="backupDir"/>: the original may be
-    /// Windows' transcoded copy, or a file the user deletes later.
+    /// Windows' transcoded copy, or a file the user deletes later. Where the desktop service is
+    /// available, every virtual desktop gets the picture too, since the system call reaches only
+    /// the current one.
     /// </summary>
     public static void ApplyWallpaper(BackupStore backup, string picture, string backupDir)
+    {
+        ApplyCurrentDesktop(backup, picture, backupDir);
+        if (DesktopControl.Available) ApplyEveryDesktop(backup, picture);
+    }
+
+    static void ApplyCurrentDesktop(BackupStore backup, string picture, string backupDir)
     {
         string? current = CurrentWallpaper();
         if (string.Equals(current, picture, StringComparison.OrdinalIgnoreCase)) return;
@@ -87,9 +96,30 @@ public static class AppearanceController
         Log.Info("Wallpaper set to " + Path.GetFileName(picture));
     }
 
+    /// <summary>
+    /// Records each virtual desktop's own picture once, then puts <paramref name="picture"/> on all
+    /// of them. A desktop that shows the picture already (the current one, set just before) is
+    /// recorded as empty: it takes the restored wallpaper back.
+    /// </summary>
+    static void ApplyEveryDesktop(BackupStore backup, string picture)
+    {
+        var desktops = VirtualDesktops.Read().Desktops.Where(d => d.Id != Guid.Empty).ToList();
+        if (desktops.All(d => string.Equals(d.WallpaperPath, picture, StringComparison.OrdinalIgnoreCase))) return;
+        backup.RecordOriginal(BackupKeys.DesktopWallpapers, string.Join("\n", desktops.Select(d =>
+            d.Id + "|" + (string.Equals(d.WallpaperPath, picture, StringComparison.OrdinalIgnoreCase) ? "" : d.WallpaperPath))));
+        DesktopControl.SetWallpaperForAll(picture);
+    }
+
     public static void RestoreWallpaper(BackupStore backup)
     {
-        if (!backup.TryGetOriginal(BackupKeys.Wallpaper, out var original)) return;
+        string? shown = null;
+        if (backup.TryGetOriginal(BackupKeys.Wallpaper, out var original)) shown = RestoreCurrentDesktop(backup, original);
+        RestoreEveryDesktop(backup, shown);
+    }
+
+    /// <summary>Puts the recorded wallpaper back through the system call; returns the picture it set.</summary>
+    static string RestoreCurrentDesktop(BackupStore backup, string original)
+    {
         backup.TryGetOriginal(BackupKeys.WallpaperCopy, out var copy);
         using (var desktop = Registry.CurrentUser.CreateSubKey(DesktopKey))
         {
@@ -104,10 +134,32 @@ public static class AppearanceController
         // otherwise the copy taken before the change. An empty original means no picture at all.
         bool originalUsable = original.Length == 0
             || (File.Exists(original) && !original.StartsWith(s_themes, StringComparison.OrdinalIgnoreCase));
-        SetWallpaper(originalUsable || !File.Exists(copy) ? original : copy);
+        string shown = originalUsable || !File.Exists(copy) ? original : copy;
+        SetWallpaper(shown);
         foreach (var entry in new[] { BackupKeys.WallpaperStyle, BackupKeys.TileWallpaper, BackupKeys.WallpaperCopy, BackupKeys.Wallpaper })
             backup.Forget(entry);
         Log.Info("Wallpaper restored");
+        return shown;
+    }
+
+    /// <summary>
+    /// Gives each recorded virtual desktop its own picture back; one recorded as empty takes
+    /// <paramref name="shown"/>, the wallpaper just restored. It waits for the calls, since a
+    /// restore may be the last thing its process does.
+    /// </summary>
+    static void RestoreEveryDesktop(BackupStore backup, string? shown)
+    {
+        if (!backup.TryGetOriginal(BackupKeys.DesktopWallpapers, out var recorded)) return;
+        var calls = new List<Task<bool>>();
+        foreach (var line in recorded.Split('\n', StringSplitOptions.RemoveEmptyEntries))
+        {
+            var parts = line.Split('|', 2);
+            string? path = parts.Length == 2 && parts[1].Length > 0 ? parts[1] : shown;
+            if (Guid.TryParse(parts[0], out var id) && path is not null) calls.Add(DesktopControl.SetWallpaper(id, path));
+        }
+        Task.WaitAll(calls);
+        backup.Forget(BackupKeys.DesktopWallpapers);
+        Log.Info("Each desktop's wallpaper restored");
     }
 
     /// <summary>The picture on the desktop now, or null when there is none.</summary>
