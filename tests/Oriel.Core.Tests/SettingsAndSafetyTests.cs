@@ -40,6 +40,7 @@ public class SettingsStoreTests
         Assert.Equal(defaults.ShowTopBar, loaded.ShowTopBar);
         Assert.Equal(defaults.Appearance.Theme, loaded.Appearance.Theme);
         Assert.Equal(defaults.Dock.IconSize, loaded.Dock.IconSize);
+        Assert.Equal(HotCornerAction.Overview, loaded.Widgets.HotCorner);   // the bottom-left corner shows the Overview
     }
 
     [Fact]

@@ -6,9 +6,9 @@ using static Oriel.Native.Interop.Gdi32;
 namespace Oriel.Native.Hosting;
 
 /// <summary>
-/// A click-through window with per-pixel alpha, painted in code: the caller draws straight
-/// (not premultiplied) ARGB32 into <see cref="Canvas"/>, and <see cref="Present"/> puts it on screen
-/// through a DIB section and UpdateLayeredWindow.
+/// A click-through window with per-pixel alpha, painted in code: the caller draws premultiplied
+/// ARGB32 into <see cref="Canvas"/>, as UpdateLayeredWindow wants it, and <see cref="Present"/> puts
+/// it on screen as it is through a DIB section.
 /// </summary>
 public sealed unsafe class LayeredSurface : IDisposable
 {
@@ -42,17 +42,8 @@ public sealed unsafe class LayeredSurface : IDisposable
     public void Present(int x, int y)
     {
         if (_hwnd == 0 || !EnsureBitmap()) return;
-        // UpdateLayeredWindow wants premultiplied alpha.
         for (int row = 0; row < _height; row++)
-        {
-            uint* dst = _bits + row * _dibWidth;
-            var src = _pixels.AsSpan(row * _width, _width);
-            for (int i = 0; i < src.Length; i++)
-            {
-                uint p = src[i], a = p >> 24;
-                dst[i] = a << 24 | Mul(p >> 16, a) << 16 | Mul(p >> 8, a) << 8 | Mul(p, a);
-            }
-        }
+            _pixels.AsSpan(row * _width, _width).CopyTo(new Span<uint>(_bits + row * _dibWidth, _width));
         var at = new POINT { X = x, Y = y };
         var size = new SIZE { cx = _width, cy = _height };
         var origin = new POINT();
@@ -60,8 +51,6 @@ public sealed unsafe class LayeredSurface : IDisposable
         UpdateLayeredWindow(_hwnd, 0, &at, &size, _dc, &origin, 0, &blend, UlwAlpha);
         if (!_shown) { ShowWindow(_hwnd, SW_SHOWNOACTIVATE); _shown = true; }
     }
-
-    private static uint Mul(uint channel, uint alpha) => ((channel & 0xFF) * alpha + 127) / 255;
 
     /// <summary>A top-down 32-bit DIB at least as big as the canvas, made larger only when needed.</summary>
     private bool EnsureBitmap()

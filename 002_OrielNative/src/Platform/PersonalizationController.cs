@@ -23,7 +23,7 @@ public static class PersonalizationController
     [
         (AccentKey, "AccentPalette"), (AccentKey, "AccentColorMenu"), (AccentKey, "StartColorMenu"),
         (DwmKey, "AccentColor"), (DwmKey, "ColorizationColor"), (DwmKey, "ColorizationAfterglow"),
-        (DesktopKey, "AutoColorization"),
+        (DwmKey, "ColorPrevalence"), (DesktopKey, "AutoColorization"),
     ];
 
     /// <summary>The pointer roles in the order a scheme lists their files.</summary>
@@ -44,16 +44,18 @@ public static class PersonalizationController
         using var accent = Registry.CurrentUser.CreateSubKey(AccentKey);
         if (accent.GetValue("AccentPalette") is byte[] current && current.AsSpan().SequenceEqual(palette)) return;
         backup.RecordOriginal(BackupKeys.Accent, RegistryBackup.Capture(s_accentValues));
-        // Step 3 is the colour itself; Windows uses the next two darker steps for menus and Start.
+        // Step 3 is the colour itself, which menus take too; Start takes the next darker step.
         accent.SetValue("AccentPalette", palette, RegistryValueKind.Binary);
-        accent.SetValue("AccentColorMenu", unchecked((int)Themes.Abgr(palette, 4)), RegistryValueKind.DWord);
-        accent.SetValue("StartColorMenu", unchecked((int)Themes.Abgr(palette, 5)), RegistryValueKind.DWord);
+        accent.SetValue("AccentColorMenu", unchecked((int)Themes.Abgr(palette, 3)), RegistryValueKind.DWord);
+        accent.SetValue("StartColorMenu", unchecked((int)Themes.Abgr(palette, 4)), RegistryValueKind.DWord);
         using (var dwm = Registry.CurrentUser.CreateSubKey(DwmKey))
         {
             dwm.SetValue("AccentColor", unchecked((int)Themes.Abgr(palette, 3)), RegistryValueKind.DWord);
             // The colourisation colour is 0xAARRGGBB, at the opacity Windows itself writes.
             dwm.SetValue("ColorizationColor", unchecked((int)(0xC4000000 | rgb)), RegistryValueKind.DWord);
             dwm.SetValue("ColorizationAfterglow", unchecked((int)(0xC4000000 | rgb)), RegistryValueKind.DWord);
+            // Title bars and window borders show the accent only with this on.
+            dwm.SetValue("ColorPrevalence", 1, RegistryValueKind.DWord);
         }
         using (var desktop = Registry.CurrentUser.CreateSubKey(DesktopKey))
         {

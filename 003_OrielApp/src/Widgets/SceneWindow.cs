@@ -110,7 +110,7 @@ internal sealed class SceneWindow : Window
                 display.Bounds.Left, display.Bounds.Top, display.Bounds.Width, display.Bounds.Height));
 
             // RemoveFrame and SendToBottom run after Show so they act on the visible window.
-            AppWindow.Show(activateWindow: true);
+            AppWindow.Show(activateWindow: false);
             SurfaceWindow.RemoveFrame(_hwnd);
             SurfaceWindow.SendToBottom(_hwnd);
 

@@ -123,7 +123,7 @@ public sealed class WidgetSettings
     public int RestAfterMinutes { get; set; } = 5;
     /// <summary>A greeting after you unlock.</summary>
     public bool WelcomeBack { get; set; } = true;
-    public HotCornerAction HotCorner { get; set; } = HotCornerAction.Off;
+    public HotCornerAction HotCorner { get; set; } = HotCornerAction.Overview;
     public HotCornerPlace HotCornerPlace { get; set; } = HotCornerPlace.BottomLeft;
 }
 
