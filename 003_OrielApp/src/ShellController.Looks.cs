@@ -35,6 +35,9 @@ internal sealed partial class ShellController
         Settings.Normalize();
         // Saved with a delay, since sliders call this on every step.
         SaveSettingsSoon();
+        // Safe mode and locked-out mode keep the new settings and apply none: no surfaces and no
+        // system changes. Start and LeaveSafeMode apply the saved settings.
+        if (_safeMode || _lockedOut) return;
 
         if (before.HideWindowsTaskbar != Settings.HideWindowsTaskbar)
         {
