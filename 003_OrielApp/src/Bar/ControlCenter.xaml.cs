@@ -21,7 +21,7 @@ namespace Oriel.App.Bar;
 public sealed partial class ControlCenter : UserControl
 {
     // Asking Windows who owns the net costs a beat, so it is read off the UI thread.
-    private readonly record struct NetworkInfo(bool Present, bool Wifi, bool Online, string Name);
+    internal readonly record struct NetworkInfo(bool Present, bool Wifi, bool Online, string Name);
 
     /// <summary>
     /// Bumped whenever the popup swaps content; async fills capture it and drop their results once
@@ -656,7 +656,7 @@ public sealed partial class ControlCenter : UserControl
         glyph.Foreground = on ? RoundOnIcon : WhiteIcon;
     }
 
-    private static NetworkInfo ReadNetwork()
+    internal static NetworkInfo ReadNetwork()
     {
         try
         {
@@ -680,11 +680,13 @@ public sealed partial class ControlCenter : UserControl
 
     private void ApplyNetwork(NetworkInfo n)
     {
-        // A connection that isn't Wi-Fi gets the wired glyph.
-        WifiGlyph.Glyph = n.Present && !n.Wifi ? "\uE839" : "\uE701";
+        WifiGlyph.Glyph = NetworkGlyph(n);
         WifiName.Text = !n.Present ? "Not connected" : n.Name + (n.Online ? "" : " · no internet");
         WifiBadge.Background = n.Online ? ActiveBadge : IdleBadge;
     }
+
+    /// <summary>A connection that isn't Wi-Fi gets the wired glyph.</summary>
+    internal static string NetworkGlyph(NetworkInfo n) => n.Present && !n.Wifi ? "\uE839" : "\uE701";
 
     private void UpdateBrightnessLabels()
     {

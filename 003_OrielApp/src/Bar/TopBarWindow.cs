@@ -4,6 +4,7 @@ using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Automation;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Controls.Primitives;
+using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Shapes;
 using Oriel.App.Display;
@@ -23,8 +24,9 @@ namespace Oriel.App.Bar;
 
 /// <summary>
 /// The bar along the top of one screen: Oriel's menu, the app in front with its menus, and on the
-/// right the focus countdown, Clips, search, the status glyphs that open Control Center and the
-/// clock that opens the day panel. Each screen has its own, in the strip its appbar holds back.
+/// right the focus countdown, Clips, search, the status glyphs that open Control Center (a wheel
+/// turn over them steps the volume, or with Ctrl the brightness) and the clock that opens the day
+/// panel. Each screen has its own, in the strip its appbar holds back.
 ///
 /// <para>Like the dock it never takes focus of its own; it becomes activatable only while one of its
 /// flyouts is open, so the app in front keeps the keyboard.</para>
@@ -44,7 +46,7 @@ internal sealed class TopBarWindow : Window
     readonly AppMenus _menus;
     readonly TextBlock _appName, _focusText, _clock;
     readonly Button _focus, _clips, _status, _clockButton;
-    readonly FontIcon _volume, _battery;
+    readonly FontIcon _network, _volume, _battery;
     readonly DispatcherQueueTimer _tick;
     int _ticks, _nameVersion;
     nint _display;
@@ -105,9 +107,11 @@ internal sealed class TopBarWindow : Window
         _clips = BarButton(Icon("\uE77F"), _ => ToggleClips(), "Clips");
         _clips.Visibility = shell.Settings.ClipboardHistory ? Visibility.Visible : Visibility.Collapsed;
         ToolTipService.SetToolTip(_clips, shell.ClipsShortcut is { } key ? $"Clips ({key})" : "Clips");
+        _network = Icon("\uE701");
         _battery = Icon("\uE83F");
         _volume = Icon("\uE995");
-        _status = BarButton(Row(_battery, _volume), _ => ToggleControlCenter(), "Control Center");
+        _status = BarButton(Row(_network, _battery, _volume), _ => ToggleControlCenter(), "Control Center");
+        _status.PointerWheelChanged += OnStatusWheel;
         // A right click opens Windows' own Quick Settings, for what Control Center does not hold.
         _status.RightTapped += (_, _) => _shell.OpenQuickSettings();
         _clock = Text("");
@@ -220,9 +224,10 @@ internal sealed class TopBarWindow : Window
         if (version == _nameVersion) _appName.Text = string.IsNullOrWhiteSpace(name) ? window.Title : name;
     }
 
-    /// <summary>Reads the volume and the battery again; a charger that has just gone in is told to the shell.</summary>
+    /// <summary>Reads the network, the volume and the battery again; a charger that has just gone in is told to the shell.</summary>
     public void UpdateStatus()
     {
+        UpdateNetwork();
         var sound = Volume.Get();
         _volume.Visibility = sound.Available ? Visibility.Visible : Visibility.Collapsed;
         _volume.Glyph = VolumeGlyph(sound.Percent, sound.Muted);
@@ -234,6 +239,36 @@ internal sealed class TopBarWindow : Window
         if (battery == BatteryStatus.Charging && s_battery is { } before && before != BatteryStatus.Charging)
             _shell.OnChargingStarted(percent);
         s_battery = battery;
+    }
+
+    /// <summary>The network glyph as Control Center reads it, read off the UI thread; faint while offline.</summary>
+    async void UpdateNetwork()
+    {
+        var network = await Task.Run(ControlCenter.ReadNetwork);
+        _network.Glyph = ControlCenter.NetworkGlyph(network);
+        _network.Opacity = network.Online ? 1 : 0.45;
+    }
+
+    /// <summary>
+    /// A wheel turn over the status icons steps the volume by 2, or with Ctrl held the brightness
+    /// by 5, and shows the new level in the HUD.
+    /// </summary>
+    void OnStatusWheel(object sender, PointerRoutedEventArgs e)
+    {
+        int direction = Math.Sign(e.GetCurrentPoint(_status).Properties.MouseWheelDelta);
+        if (direction == 0) return;
+        e.Handled = true;
+        if (e.KeyModifiers.HasFlag(Windows.System.VirtualKeyModifiers.Control))
+        {
+            _brightness.Step(5 * direction);
+            _shell.ShowHud(HudKind.Brightness, _brightness.Level);
+            return;
+        }
+        var sound = Volume.Get();
+        if (!sound.Available) return;
+        Volume.Set(sound.Percent + 2 * direction);
+        UpdateStatus();
+        _shell.ShowHud(HudKind.Volume, Volume.Get().Percent);
     }
 
     /// <summary>The speaker glyph for a level: crossed out when muted, otherwise with up to three waves.</summary>
@@ -416,7 +451,7 @@ internal sealed class TopBarWindow : Window
         return flyout;
     }
 
-    /// <summary>The app's own menu: its windows to bring forward, and quitting it.</summary>
+    /// <summary>The app's own menu: its windows to bring forward, and hiding or quitting it.</summary>
     MenuFlyout AppMenu()
     {
         var flyout = new MenuFlyout { ShouldConstrainToRootBounds = false };
@@ -426,6 +461,7 @@ internal sealed class TopBarWindow : Window
         if (windows.Count > 0)
         {
             flyout.Items.Add(new MenuFlyoutSeparator());
+            flyout.Items.Add(Item($"Hide {_appName.Text}", () => windows.ForEach(w => WindowActions.Minimize(w.Handle))));
             flyout.Items.Add(Item($"Quit {_appName.Text}", () => windows.ForEach(w => WindowActions.Close(w.Handle))));
         }
         else flyout.Items.Add(Item("Oriel Settings…", _shell.ShowSettings));

@@ -87,6 +87,8 @@ public sealed partial class DockWindow : Window
 
     /// <summary>True while a stack's folder is being read, so only one stack opens at a time.</summary>
     private bool _stackOpening;
+    /// <summary>Dark mode and whether there is frost, as the tint was last made for; null before the first.</summary>
+    private (bool Dark, bool Frosted)? _glass;
 
     internal DockWindow(ShellController shell)
     {
@@ -114,6 +116,15 @@ public sealed partial class DockWindow : Window
         Root.PointerReleased += OnPointerReleased;
         Root.PointerCaptureLost += (_, _) => ClearPressed();
         Oriel.App.Display.Frost.Changed += Layout;
+        // The icons and the label sit above the tint and the sheen, which lie over the frost.
+        Canvas.SetZIndex(ItemsLayer, 1);
+        Canvas.SetZIndex(Label, 1);
+        Sheen.BorderThickness = new Thickness(1);
+        Label.Background = new SolidColorBrush(Windows.UI.Color.FromArgb(230, 29, 23, 43));
+        Label.CornerRadius = new CornerRadius(8);
+        Label.Padding = new Thickness(10, 4, 10, 5);
+        LabelText.Foreground = new SolidColorBrush(Colors.White);
+        LabelText.FontSize = 13;
         OnSettingsChanged();
     }
 
@@ -524,6 +535,7 @@ public sealed partial class DockWindow : Window
         }
         Bar.Background ??= _frost;
         Oriel.App.Display.Frost.Position(_frost, _winX + barLeft, _winY + barTop, _screenW, _screenH);
+        UpdateGlass();
 
         Rect? label = null;
         if (_hover is { Icon: not null } hover && _hovering && !_menuOpen)
@@ -542,6 +554,22 @@ public sealed partial class DockWindow : Window
         // The region runs from the tallest icon down to the window's bottom, so the very edge of
         // the screen still reaches the dock.
         UpdateHitRegion(new Rect(barLeft, top, total + 2 * BarInset, _height - top), label);
+    }
+
+    /// <summary>
+    /// Tints the shelf for dark mode, more deeply where there is no frost (no wallpaper, or a plain
+    /// colour) so the shelf still shows, and edges it with the sheen. Brushes are made only when
+    /// either has changed.
+    /// </summary>
+    private void UpdateGlass()
+    {
+        var glass = (Dark: _shell.Settings.Appearance.DarkMode, Frosted: Oriel.App.Display.Frost.Image is not null);
+        if (glass == _glass) return;
+        _glass = glass;
+        BarTint.Background = new SolidColorBrush(glass.Dark
+            ? Windows.UI.Color.FromArgb(glass.Frosted ? (byte)0x59 : (byte)0xB4, 0x17, 0x12, 0x22)
+            : Windows.UI.Color.FromArgb(glass.Frosted ? (byte)0x40 : (byte)0xA6, 0xFF, 0xFF, 0xFF));
+        Sheen.BorderBrush = new SolidColorBrush(Windows.UI.Color.FromArgb(glass.Dark ? (byte)0x38 : (byte)0x80, 0xFF, 0xFF, 0xFF));
     }
 
     private void UpdateHitRegion(Rect shelf, Rect? label)
