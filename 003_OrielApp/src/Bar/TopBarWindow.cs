@@ -266,9 +266,11 @@ internal sealed class TopBarWindow : Window
         }
         var sound = Volume.Get();
         if (!sound.Available) return;
-        Volume.Set(sound.Percent + 2 * direction);
-        UpdateStatus();
-        _shell.ShowHud(HudKind.Volume, Volume.Get().Percent);
+        // Setting a level unmutes, as Windows' own volume keys do.
+        int level = Math.Clamp(sound.Percent + 2 * direction, 0, 100);
+        Volume.Set(level);
+        _volume.Glyph = VolumeGlyph(level, muted: false);
+        _shell.ShowHud(HudKind.Volume, level);
     }
 
     /// <summary>The speaker glyph for a level: crossed out when muted, otherwise with up to three waves.</summary>
