@@ -361,8 +361,10 @@ internal struct __ushort_256
     internal int Length => 256;
 
     /// <inheritdoc cref="__float_16.this[int]"/>
+    [UnscopedRef]
     internal ref ushort this[int index] => ref this.AsSpan()[index];
 
     /// <inheritdoc cref="__float_16.AsSpan()"/>
+    [UnscopedRef]
     internal Span<ushort> AsSpan() => MemoryMarshal.CreateSpan(ref this.Element0, this.Length);
 }
