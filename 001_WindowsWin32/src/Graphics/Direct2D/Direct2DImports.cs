@@ -318,7 +318,7 @@ internal unsafe partial struct ID2D1Properties : IVTable<ID2D1Properties, ID2D1P
         // exactly that. The name is pinned only for the length of the call.
         fixed (byte* dataLocal = &data.GetPinnableReference())
         fixed (char* nameLocal = name)
-        this.SetValueByName((Windows.Win32.Foundation.PCWSTR)nameLocal, type, dataLocal, (uint)data.Length);
+        this.SetValueByName((Windows.Win32.Foundation.PCWSTR)nameLocal, type, dataLocal, (uint)data.Length).ThrowOnFailure();
     }
 
     [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
@@ -342,7 +342,7 @@ internal unsafe partial struct ID2D1Properties : IVTable<ID2D1Properties, ID2D1P
         // Length is passed as uint; a span's length is never negative, so the cast keeps the value
         // unchanged.
         fixed (byte* dataLocal = &data.GetPinnableReference())
-        this.SetValue(index, type, dataLocal, (uint)data.Length);
+        this.SetValue(index, type, dataLocal, (uint)data.Length).ThrowOnFailure();
     }
 
     [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
@@ -364,10 +364,10 @@ internal unsafe partial struct ID2D1Properties : IVTable<ID2D1Properties, ID2D1P
     internal void GetValueByName(string name, D2D1_PROPERTY_TYPE type, global::System.Span<byte> data)
     {
         // The callee writes at most data.Length bytes into the buffer. The HRESULT of the call
-        // below is not returned, so this wrapper does not report whether the read succeeded.
+        // below is checked, and a failed read is thrown as an exception.
         fixed (byte* dataLocal = &data.GetPinnableReference())
         fixed (char* nameLocal = name)
-        this.GetValueByName((Windows.Win32.Foundation.PCWSTR)nameLocal, type, dataLocal, (uint)data.Length);
+        this.GetValueByName((Windows.Win32.Foundation.PCWSTR)nameLocal, type, dataLocal, (uint)data.Length).ThrowOnFailure();
     }
 
     [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
@@ -389,9 +389,9 @@ internal unsafe partial struct ID2D1Properties : IVTable<ID2D1Properties, ID2D1P
     internal void GetValue(uint index, D2D1_PROPERTY_TYPE type, global::System.Span<byte> data)
     {
         // The callee writes at most data.Length bytes into the buffer. The HRESULT of the call
-        // below is not returned, so this wrapper does not report whether the read succeeded.
+        // below is checked, and a failed read is thrown as an exception.
         fixed (byte* dataLocal = &data.GetPinnableReference())
-        this.GetValue(index, type, dataLocal, (uint)data.Length);
+        this.GetValue(index, type, dataLocal, (uint)data.Length).ThrowOnFailure();
     }
 
     [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
