@@ -170,7 +170,7 @@ internal unsafe partial struct ID2D1ColorContext : IVTable<ID2D1ColorContext, ID
 		{
 			// The length goes across as a uint; the buffer size comes only from the span, so a
 			// span shorter than GetProfileSize reports fewer bytes than the profile holds.
-			GetProfile(profile2, (uint)profile.Length);
+			GetProfile(profile2, (uint)profile.Length).ThrowOnFailure();
 		}
 	}
 
