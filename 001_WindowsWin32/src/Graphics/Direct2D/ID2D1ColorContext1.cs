@@ -306,7 +306,7 @@ internal unsafe partial struct ID2D1ColorContext1 : IVTable<ID2D1ColorContext1, 
 		// defined only if the returned HRESULT reports success.
 		fixed (global::Windows.Win32.Graphics.Direct2D.D2D1_SIMPLE_COLOR_PROFILE* simpleProfile2 = &simpleProfile)
 		{
-			GetSimpleColorProfile(simpleProfile2);
+			GetSimpleColorProfile(simpleProfile2).ThrowOnFailure();
 		}
 	}
 
