@@ -175,9 +175,9 @@ internal unsafe partial struct ID2D1Effect : IVTable<ID2D1Effect, ID2D1Effect.Vt
         {
             fixed (char* name2 = name)
             {
-                // The HRESULT from the native call is discarded, so a failed set is not reported
+                // A failed HRESULT from the native call is thrown, so a failed set is reported
                 // to callers of this overload.
-                this.SetValueByName((PCWSTR)name2, type, data2, (uint)data.Length);
+                this.SetValueByName((PCWSTR)name2, type, data2, (uint)data.Length).ThrowOnFailure();
             }
         }
     }
@@ -213,7 +213,7 @@ internal unsafe partial struct ID2D1Effect : IVTable<ID2D1Effect, ID2D1Effect.Vt
     {
         fixed (byte* data2 = &data.GetPinnableReference())
         {
-            this.SetValue(index, type, data2, (uint)data.Length);
+            this.SetValue(index, type, data2, (uint)data.Length).ThrowOnFailure();
         }
     }
 
@@ -250,9 +250,9 @@ internal unsafe partial struct ID2D1Effect : IVTable<ID2D1Effect, ID2D1Effect.Vt
         {
             fixed (char* name2 = name)
             {
-                // The HRESULT is discarded here too, so on failure the span is left with whatever
-                // the native side did or did not write.
-                this.GetValueByName((PCWSTR)name2, type, data2, (uint)data.Length);
+                // A failed HRESULT is thrown here too, so on failure the span's contents are not
+                // handed back as a value.
+                this.GetValueByName((PCWSTR)name2, type, data2, (uint)data.Length).ThrowOnFailure();
             }
         }
     }
@@ -284,7 +284,7 @@ internal unsafe partial struct ID2D1Effect : IVTable<ID2D1Effect, ID2D1Effect.Vt
     {
         fixed (byte* data2 = &data.GetPinnableReference())
         {
-            this.GetValue(index, type, data2, (uint)data.Length);
+            this.GetValue(index, type, data2, (uint)data.Length).ThrowOnFailure();
         }
     }
 
