@@ -452,9 +452,9 @@ internal partial struct ID2D1PathGeometry :
     internal unsafe void GetSegmentCount(out uint count)
     {
         // count is pinned so the pointer overload can write into it directly. The HRESULT of the
-        // pointer call is not returned from this wrapper.
+        // pointer call is not returned from this wrapper; a failure is thrown as an exception.
         fixed (uint* lpcount = &count)
-        this.GetSegmentCount(lpcount);
+        this.GetSegmentCount(lpcount).ThrowOnFailure();
     }
 
     /// <summary>
@@ -482,9 +482,9 @@ internal partial struct ID2D1PathGeometry :
     internal unsafe void GetFigureCount(out uint count)
     {
         // Pinning here matches GetSegmentCount. The count is written through the pointer, and this
-        // method exposes no status.
+        // method returns no status; a failure is thrown as an exception.
         fixed (uint* lpcount = &count)
-        this.GetFigureCount(lpcount);
+        this.GetFigureCount(lpcount).ThrowOnFailure();
     }
 
     [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
