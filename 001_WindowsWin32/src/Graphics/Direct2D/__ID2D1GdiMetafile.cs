@@ -178,7 +178,7 @@ internal void GetBounds(out Windows.Win32.Graphics.Direct2D.Common.D2D_RECT_F bo
 {
     fixed (Windows.Win32.Graphics.Direct2D.Common.D2D_RECT_F* boundsLocal = &bounds)
     {
-        this.GetBounds(boundsLocal);
+        this.GetBounds(boundsLocal).ThrowOnFailure();
     }
 }
 
