@@ -244,11 +244,11 @@ internal sealed class AccountService
             ["settings"] = JsonNode.Parse(SettingsSync.Export(_shell.Settings)),
             ["pc"] = ThisPc.DeviceCode
         };
-        var (status, body2) = await Send(HttpMethod.Put, "app/settings", body, auth: true);
-        // On failure _dirty stays set, so the next sync tries the upload again.
-        if (status != 200) return;
-
         _dirty = false;
+        var (status, body2) = await Send(HttpMethod.Put, "app/settings", body, auth: true);
+        // On failure _dirty is set again, so the next sync tries the upload again.
+        if (status != 200) { _dirty = true; return; }
+
         _quiet = true;
         try
         {
