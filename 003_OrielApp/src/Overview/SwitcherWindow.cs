@@ -254,6 +254,10 @@ internal sealed class SwitcherWindow : Window
 		{
 			Hide();
 		}
+		else
+		{
+			AppWindow.Hide();
+		}
 		_shown = false;
 		return target;
 	}
