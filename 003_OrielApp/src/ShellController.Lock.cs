@@ -125,6 +125,7 @@ internal sealed partial class ShellController
         catch (Exception ex)
         {
             Log.Warn("Lock animation unavailable", ex);
+            SetChromeHiddenForMoment(false);
             PowerActions.Lock();
         }
     }
@@ -146,6 +147,10 @@ internal sealed partial class ShellController
             SetChromeHiddenForMoment(true);
             _rest.Open(look.Theme, alive, AppearanceController.CurrentWallpaper());
         }
-        catch (Exception ex) { Log.Warn("Rest mode unavailable", ex); }
+        catch (Exception ex)
+        {
+            Log.Warn("Rest mode unavailable", ex);
+            SetChromeHiddenForMoment(false);
+        }
     }
 }
