@@ -235,6 +235,7 @@ internal sealed class LockCurtainWindow : Window
         Delay.Run(DispatcherQueue, 2000, () =>
         {
             AppWindow.Hide();
+            storyboard.Stop();
             _root.Opacity = 0;
             _playing = false;
         });
