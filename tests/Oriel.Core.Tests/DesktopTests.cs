@@ -91,7 +91,9 @@ public class OverviewLayoutTests
         Assert.Equal(0.3, rects[2].W / rects[2].H, 6);
 
         Assert.Empty(OverviewLayout.Arrange([], Strip, 10, 20));
-        Assert.Empty(OverviewLayout.ArrangeNatural([(800, 600)], new LayoutRect(0, 0, 0, 400), 10, 20));
+        // A collapsed area still gives one rect per window, so callers can index by window.
+        Assert.Single(OverviewLayout.ArrangeNatural([(800, 600)], new LayoutRect(0, 0, 0, 400), 10, 20));
+        Assert.Equal(2, OverviewLayout.Arrange([1.6, 1.6], new LayoutRect(0, 0, 600, 0), 10, 20).Length);
     }
 
     [Fact]

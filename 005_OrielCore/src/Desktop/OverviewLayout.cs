@@ -19,9 +19,10 @@ public static class OverviewLayout
         double gap, double labelHeight, double maxHeightShare = 0.62)
     {
         var n = aspects.Count;
-        // Empty input or a collapsed area yields an empty array rather than throwing, so callers
-        // can index the result by window.
-        if (n == 0 || area.W <= 0 || area.H <= 0) return [];
+        // Empty input yields an empty array and a collapsed area yields one empty rect per window
+        // rather than throwing, so callers can index the result by window.
+        if (n == 0) return [];
+        if (area.W <= 0 || area.H <= 0) return new LayoutRect[n];
 
         var columns = 1;
         var bestArea = -1.0;
@@ -84,7 +85,8 @@ public static class OverviewLayout
         double gap, double labelHeight, double maxScale = 0.62)
     {
         var n = sizes.Count;
-        if (n == 0 || area.W <= 0 || area.H <= 0) return [];
+        if (n == 0) return [];
+        if (area.W <= 0 || area.H <= 0) return new LayoutRect[n];
 
         var natural = new (double W, double H)[n];
         var widest = 1.0;
