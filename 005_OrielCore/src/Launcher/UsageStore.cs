@@ -57,7 +57,7 @@ public sealed class UsageStore
 				return JsonSerializer.Deserialize(File.ReadAllText(_path), CoreJson.Default.DictionaryStringString)
 					?? new Dictionary<string, string>();
 		}
-		catch (Exception ex) when (ex is JsonException or IOException)
+		catch (Exception ex) when (ex is JsonException or IOException or UnauthorizedAccessException)
 		{
 			Log.Warn("Search usage file unreadable; starting fresh", ex);
 		}
