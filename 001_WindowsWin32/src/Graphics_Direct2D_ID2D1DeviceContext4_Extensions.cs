@@ -355,11 +355,11 @@ internal static class Graphics_Direct2D_ID2D1DeviceContext4_Extensions
     /// <summary>Draws the specified text. The caller explicitly specifies format information and an <see cref="Windows.Win32.Graphics.Direct2D.ID2D1SvgGlyphStyle"/> object, which together allow for multiple brushes to be used within the text itself.</summary>
     internal static unsafe void DrawText(this Windows.Win32.Graphics.Direct2D.ID2D1DeviceContext4.Interface @this, string @string, uint stringLength, Windows.Win32.Graphics.DirectWrite.IDWriteTextFormat* textFormat, in Windows.Win32.Graphics.Direct2D.Common.D2D_RECT_F layoutRect, Windows.Win32.Graphics.Direct2D.ID2D1Brush* defaultFillBrush, Windows.Win32.Graphics.Direct2D.ID2D1SvgGlyphStyle* svgGlyphStyle, uint colorPaletteIndex, Windows.Win32.Graphics.Direct2D.D2D1_DRAW_TEXT_OPTIONS options, Windows.Win32.Graphics.DirectWrite.DWRITE_MEASURING_MODE measuringMode)
     {
-        fixed (Windows.Win32.Graphics.Direct2D.Common.D2D_RECT_F* player = &layoutRect)
+        fixed (Windows.Win32.Graphics.Direct2D.Common.D2D_RECT_F* playoutRect = &layoutRect)
         {
             fixed (char* pstring = @string)
             {
-                @this.DrawText(pstring, stringLength, textFormat, player, defaultFillBrush, svgGlyphStyle, colorPaletteIndex, options, measuringMode);
+                @this.DrawText(pstring, stringLength, textFormat, playoutRect, defaultFillBrush, svgGlyphStyle, colorPaletteIndex, options, measuringMode);
             }
         }
     }

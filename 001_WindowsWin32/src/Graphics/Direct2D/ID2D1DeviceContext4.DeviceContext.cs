@@ -658,7 +658,7 @@ namespace Windows.Win32.Graphics.Direct2D
 
         /// <summary>
         /// The count is written through the pinned out variable. It is not set if the call fails,
-        /// so callers should check the result first.
+        /// and the HRESULT of that call is discarded here, so there is no result to check.
         /// </summary>
         internal unsafe void GetEffectInvalidRectangleCount(ID2D1Effect* effect, out uint rectangleCount)
         {

@@ -186,9 +186,9 @@ internal partial struct ID2D1DeviceContext4 : IVTable<ID2D1DeviceContext4, ID2D1
         internal unsafe delegate* unmanaged[Stdcall]<ID2D1DeviceContext4*, D2D1_GRADIENT_MESH_PATCH*, uint, ID2D1GradientMesh**, HRESULT> CreateGradientMesh3;
         internal unsafe delegate* unmanaged[Stdcall]<ID2D1DeviceContext4*, IWICBitmapSource*, D2D1_IMAGE_SOURCE_LOADING_OPTIONS, D2D1_ALPHA_MODE, ID2D1ImageSourceFromWic**, HRESULT> CreateImageSourceFromWic3;
         /// <summary>
-        /// The two uint pointers point to arrays of three values each: the extent of the table and
-        /// its strides. The byte pointer and the uint after it give the table data and its length
-        /// in bytes.
+        /// The two uint pointers point to arrays: the extent of the table (three values) and its
+        /// strides (two values). The byte pointer and the uint after it give the table data and its
+        /// length in bytes.
         /// </summary>
         internal unsafe delegate* unmanaged[Stdcall]<ID2D1DeviceContext4*, D2D1_BUFFER_PRECISION, uint*, byte*, uint, uint*, ID2D1LookupTable3D**, HRESULT> CreateLookupTable3D;
         /// <summary>

@@ -20,9 +20,9 @@ internal unsafe partial struct ID2D1DeviceContext5 : IVTable<ID2D1DeviceContext5
         {
             // A failed unwrap is turned into an exception here, which the catch block below
             // escalates to FailFast, because this void method cannot return the error.
-            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface comWrappers);
+            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface managedObject);
             hr.ThrowOnFailure();
-            comWrappers.DrawGlyphRun(baselineOrigin, glyphRun, foregroundBrush, measuringMode);
+            managedObject.DrawGlyphRun(baselineOrigin, glyphRun, foregroundBrush, measuringMode);
         }
         catch (global::System.Exception e)
         {
@@ -54,9 +54,9 @@ internal unsafe partial struct ID2D1DeviceContext5 : IVTable<ID2D1DeviceContext5
     {
         try
         {
-            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface comWrappers);
+            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface managedObject);
             hr.ThrowOnFailure();
-            comWrappers.SetTransform(transform);
+            managedObject.SetTransform(transform);
         }
         catch (global::System.Exception e)
         {
@@ -81,9 +81,9 @@ internal unsafe partial struct ID2D1DeviceContext5 : IVTable<ID2D1DeviceContext5
     {
         try
         {
-            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface comWrappers);
+            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface managedObject);
             hr.ThrowOnFailure();
-            comWrappers.GetTransform(transform);
+            managedObject.GetTransform(transform);
         }
         catch (global::System.Exception e)
         {
@@ -109,9 +109,9 @@ internal unsafe partial struct ID2D1DeviceContext5 : IVTable<ID2D1DeviceContext5
     {
         try
         {
-            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface comWrappers);
+            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface managedObject);
             hr.ThrowOnFailure();
-            comWrappers.SetAntialiasMode(antialiasMode);
+            managedObject.SetAntialiasMode(antialiasMode);
         }
         catch (global::System.Exception e)
         {
@@ -129,9 +129,9 @@ internal unsafe partial struct ID2D1DeviceContext5 : IVTable<ID2D1DeviceContext5
     {
         try
         {
-            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface comWrappers);
+            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface managedObject);
             hr.ThrowOnFailure();
-            return comWrappers.GetAntialiasMode();
+            return managedObject.GetAntialiasMode();
         }
         catch (global::System.Exception e)
         {
@@ -145,9 +145,9 @@ internal unsafe partial struct ID2D1DeviceContext5 : IVTable<ID2D1DeviceContext5
     {
         try
         {
-            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface comWrappers);
+            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface managedObject);
             hr.ThrowOnFailure();
-            comWrappers.SetTextAntialiasMode(textAntialiasMode);
+            managedObject.SetTextAntialiasMode(textAntialiasMode);
         }
         catch (global::System.Exception e)
         {
@@ -161,9 +161,9 @@ internal unsafe partial struct ID2D1DeviceContext5 : IVTable<ID2D1DeviceContext5
     {
         try
         {
-            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface comWrappers);
+            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface managedObject);
             hr.ThrowOnFailure();
-            return comWrappers.GetTextAntialiasMode();
+            return managedObject.GetTextAntialiasMode();
         }
         catch (global::System.Exception e)
         {
@@ -181,9 +181,9 @@ internal unsafe partial struct ID2D1DeviceContext5 : IVTable<ID2D1DeviceContext5
     {
         try
         {
-            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface comWrappers);
+            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface managedObject);
             hr.ThrowOnFailure();
-            comWrappers.SetTextRenderingParams(textRenderingParams);
+            managedObject.SetTextRenderingParams(textRenderingParams);
         }
         catch (global::System.Exception e)
         {
@@ -197,9 +197,9 @@ internal unsafe partial struct ID2D1DeviceContext5 : IVTable<ID2D1DeviceContext5
     {
         try
         {
-            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface comWrappers);
+            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface managedObject);
             hr.ThrowOnFailure();
-            comWrappers.GetTextRenderingParams(textRenderingParams);
+            managedObject.GetTextRenderingParams(textRenderingParams);
         }
         catch (global::System.Exception e)
         {
@@ -213,9 +213,9 @@ internal unsafe partial struct ID2D1DeviceContext5 : IVTable<ID2D1DeviceContext5
     {
         try
         {
-            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface comWrappers);
+            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface managedObject);
             hr.ThrowOnFailure();
-            comWrappers.SetTags(tag1, tag2);
+            managedObject.SetTags(tag1, tag2);
         }
         catch (global::System.Exception e)
         {
@@ -233,9 +233,9 @@ internal unsafe partial struct ID2D1DeviceContext5 : IVTable<ID2D1DeviceContext5
     {
         try
         {
-            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface comWrappers);
+            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface managedObject);
             hr.ThrowOnFailure();
-            comWrappers.GetTags(tag1, tag2);
+            managedObject.GetTags(tag1, tag2);
         }
         catch (global::System.Exception e)
         {
@@ -264,9 +264,9 @@ internal unsafe partial struct ID2D1DeviceContext5 : IVTable<ID2D1DeviceContext5
     {
         try
         {
-            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface comWrappers);
+            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface managedObject);
             hr.ThrowOnFailure();
-            comWrappers.PushLayer(layerParameters, layer);
+            managedObject.PushLayer(layerParameters, layer);
         }
         catch (global::System.Exception e)
         {
@@ -284,9 +284,9 @@ internal unsafe partial struct ID2D1DeviceContext5 : IVTable<ID2D1DeviceContext5
     {
         try
         {
-            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface comWrappers);
+            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface managedObject);
             hr.ThrowOnFailure();
-            comWrappers.PopLayer();
+            managedObject.PopLayer();
         }
         catch (global::System.Exception e)
         {
@@ -304,7 +304,7 @@ internal unsafe partial struct ID2D1DeviceContext5 : IVTable<ID2D1DeviceContext5
     {
         try
         {
-            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface comWrappers);
+            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface managedObject);
             if (hr.Failed)
             {
                 // A failed unwrap goes back to the native caller as this HRESULT, before the
@@ -312,7 +312,7 @@ internal unsafe partial struct ID2D1DeviceContext5 : IVTable<ID2D1DeviceContext5
                 return hr;
             }
 
-            return comWrappers.Flush(tag1, tag2);
+            return managedObject.Flush(tag1, tag2);
         }
         catch (global::System.Exception e)
         {
@@ -328,9 +328,9 @@ internal unsafe partial struct ID2D1DeviceContext5 : IVTable<ID2D1DeviceContext5
     {
         try
         {
-            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface comWrappers);
+            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface managedObject);
             hr.ThrowOnFailure();
-            comWrappers.SaveDrawingState(drawingStateBlock);
+            managedObject.SaveDrawingState(drawingStateBlock);
         }
         catch (global::System.Exception e)
         {
@@ -344,9 +344,9 @@ internal unsafe partial struct ID2D1DeviceContext5 : IVTable<ID2D1DeviceContext5
     {
         try
         {
-            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface comWrappers);
+            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface managedObject);
             hr.ThrowOnFailure();
-            comWrappers.RestoreDrawingState(drawingStateBlock);
+            managedObject.RestoreDrawingState(drawingStateBlock);
         }
         catch (global::System.Exception e)
         {
@@ -372,9 +372,9 @@ internal unsafe partial struct ID2D1DeviceContext5 : IVTable<ID2D1DeviceContext5
     {
         try
         {
-            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface comWrappers);
+            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface managedObject);
             hr.ThrowOnFailure();
-            comWrappers.PushAxisAlignedClip(clipRect, antialiasMode);
+            managedObject.PushAxisAlignedClip(clipRect, antialiasMode);
         }
         catch (global::System.Exception e)
         {
@@ -388,9 +388,9 @@ internal unsafe partial struct ID2D1DeviceContext5 : IVTable<ID2D1DeviceContext5
     {
         try
         {
-            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface comWrappers);
+            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface managedObject);
             hr.ThrowOnFailure();
-            comWrappers.PopAxisAlignedClip();
+            managedObject.PopAxisAlignedClip();
         }
         catch (global::System.Exception e)
         {
@@ -407,9 +407,9 @@ internal unsafe partial struct ID2D1DeviceContext5 : IVTable<ID2D1DeviceContext5
     {
         try
         {
-            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface comWrappers);
+            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface managedObject);
             hr.ThrowOnFailure();
-            comWrappers.Clear(clearColor);
+            managedObject.Clear(clearColor);
         }
         catch (global::System.Exception e)
         {
@@ -423,9 +423,9 @@ internal unsafe partial struct ID2D1DeviceContext5 : IVTable<ID2D1DeviceContext5
     {
         try
         {
-            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface comWrappers);
+            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface managedObject);
             hr.ThrowOnFailure();
-            comWrappers.BeginDraw();
+            managedObject.BeginDraw();
         }
         catch (global::System.Exception e)
         {
@@ -443,13 +443,13 @@ internal unsafe partial struct ID2D1DeviceContext5 : IVTable<ID2D1DeviceContext5
     {
         try
         {
-            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface comWrappers);
+            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface managedObject);
             if (hr.Failed)
             {
                 return hr;
             }
 
-            return comWrappers.EndDraw(tag1, tag2);
+            return managedObject.EndDraw(tag1, tag2);
         }
         catch (global::System.Exception e)
         {
@@ -462,9 +462,9 @@ internal unsafe partial struct ID2D1DeviceContext5 : IVTable<ID2D1DeviceContext5
     {
         try
         {
-            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface comWrappers);
+            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface managedObject);
             hr.ThrowOnFailure();
-            return comWrappers.GetPixelFormat();
+            return managedObject.GetPixelFormat();
         }
         catch (global::System.Exception e)
         {
@@ -478,9 +478,9 @@ internal unsafe partial struct ID2D1DeviceContext5 : IVTable<ID2D1DeviceContext5
     {
         try
         {
-            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface comWrappers);
+            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface managedObject);
             hr.ThrowOnFailure();
-            comWrappers.SetDpi(dpiX, dpiY);
+            managedObject.SetDpi(dpiX, dpiY);
         }
         catch (global::System.Exception e)
         {
@@ -494,9 +494,9 @@ internal unsafe partial struct ID2D1DeviceContext5 : IVTable<ID2D1DeviceContext5
     {
         try
         {
-            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface comWrappers);
+            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface managedObject);
             hr.ThrowOnFailure();
-            comWrappers.GetDpi(dpiX, dpiY);
+            managedObject.GetDpi(dpiX, dpiY);
         }
         catch (global::System.Exception e)
         {
@@ -522,9 +522,9 @@ internal unsafe partial struct ID2D1DeviceContext5 : IVTable<ID2D1DeviceContext5
     {
         try
         {
-            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface comWrappers);
+            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface managedObject);
             hr.ThrowOnFailure();
-            return comWrappers.GetSize();
+            return managedObject.GetSize();
         }
         catch (global::System.Exception e)
         {
@@ -538,9 +538,9 @@ internal unsafe partial struct ID2D1DeviceContext5 : IVTable<ID2D1DeviceContext5
     {
         try
         {
-            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface comWrappers);
+            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface managedObject);
             hr.ThrowOnFailure();
-            return comWrappers.GetPixelSize();
+            return managedObject.GetPixelSize();
         }
         catch (global::System.Exception e)
         {
@@ -554,9 +554,9 @@ internal unsafe partial struct ID2D1DeviceContext5 : IVTable<ID2D1DeviceContext5
     {
         try
         {
-            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface comWrappers);
+            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface managedObject);
             hr.ThrowOnFailure();
-            return comWrappers.GetMaximumBitmapSize();
+            return managedObject.GetMaximumBitmapSize();
         }
         catch (global::System.Exception e)
         {
@@ -573,9 +573,9 @@ internal unsafe partial struct ID2D1DeviceContext5 : IVTable<ID2D1DeviceContext5
     {
         try
         {
-            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface comWrappers);
+            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface managedObject);
             hr.ThrowOnFailure();
-            return comWrappers.IsSupported(renderTargetProperties);
+            return managedObject.IsSupported(renderTargetProperties);
         }
         catch (global::System.Exception e)
         {
@@ -605,13 +605,13 @@ internal unsafe partial struct ID2D1DeviceContext5 : IVTable<ID2D1DeviceContext5
     {
         try
         {
-            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface comWrappers);
+            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface managedObject);
             if (hr.Failed)
             {
                 return hr;
             }
 
-            return comWrappers.CreateBitmap(size, sourceData, pitch, bitmapProperties, bitmap);
+            return managedObject.CreateBitmap(size, sourceData, pitch, bitmapProperties, bitmap);
         }
         catch (global::System.Exception e)
         {
@@ -640,13 +640,13 @@ internal unsafe partial struct ID2D1DeviceContext5 : IVTable<ID2D1DeviceContext5
     {
         try
         {
-            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface comWrappers);
+            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface managedObject);
             if (hr.Failed)
             {
                 return hr;
             }
 
-            return comWrappers.CreateBitmapFromWicBitmap(wicBitmapSource, bitmapProperties, bitmap);
+            return managedObject.CreateBitmapFromWicBitmap(wicBitmapSource, bitmapProperties, bitmap);
         }
         catch (global::System.Exception e)
         {
@@ -663,13 +663,13 @@ internal unsafe partial struct ID2D1DeviceContext5 : IVTable<ID2D1DeviceContext5
     {
         try
         {
-            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface comWrappers);
+            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface managedObject);
             if (hr.Failed)
             {
                 return hr;
             }
 
-            return comWrappers.CreateColorContext(space, profile, profileSize, colorContext);
+            return managedObject.CreateColorContext(space, profile, profileSize, colorContext);
         }
         catch (global::System.Exception e)
         {
@@ -698,13 +698,13 @@ internal unsafe partial struct ID2D1DeviceContext5 : IVTable<ID2D1DeviceContext5
     {
         try
         {
-            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface comWrappers);
+            HRESULT hr = ComHelpers.UnwrapCCW(pThis, out Interface managedObject);
             if (hr.Failed)
             {
                 return hr;
             }
 
-            return comWrappers.CreateColorContextFromFilename(filename, colorContext);
+            return managedObject.CreateColorContextFromFilename(filename, colorContext);
         }
         catch (global::System.Exception e)
         {

@@ -272,8 +272,8 @@ namespace Windows.Win32.Graphics.Direct2D
             // Both pins stay in force for the whole native call; the dash data must not be read
             // after the fixed scope ends.
             fixed (float* pDashes = &dashes.GetPinnableReference())
-            fixed (D2D1_STROKE_STYLE_PROPERTIES* pSSP = &strokeStyleProperties)
-                this.CreateStrokeStyle(pSSP, pDashes, (uint)dashes.Length, strokeStyle);
+            fixed (D2D1_STROKE_STYLE_PROPERTIES* pStrokeStyleProperties = &strokeStyleProperties)
+                this.CreateStrokeStyle(pStrokeStyleProperties, pDashes, (uint)dashes.Length, strokeStyle);
         }
 
         [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
@@ -355,9 +355,8 @@ namespace Windows.Win32.Graphics.Direct2D
 
         /// <summary>
         /// Pin order does not matter, but the arguments must stay in native order: render target
-        /// properties first, then hwnd properties. Swapping them still compiles, because both are
-        /// pointers to different struct types only at the native level. The result code is
-        /// discarded.
+        /// properties first, then hwnd properties. Swapping them does not compile, because the two
+        /// pointers have different struct types. The result code is discarded.
         /// </summary>
         internal unsafe void CreateHwndRenderTarget(
             in D2D1_RENDER_TARGET_PROPERTIES renderTargetProperties,

@@ -41,10 +41,10 @@ private static unsafe void GetFactory(ID2D1GdiMetafile* pThis, ID2D1Factory** fa
 {
     try
     {
-        HRESULT _ret = ComHelpers.UnwrapCCW<global::Windows.Win32.Graphics.Direct2D.ID2D1GdiMetafile, Interface>(pThis, out Interface __marshaler_pThis);
+        HRESULT _ret = ComHelpers.UnwrapCCW<global::Windows.Win32.Graphics.Direct2D.ID2D1GdiMetafile, Interface>(pThis, out Interface __object);
         _ret.ThrowOnFailure();
 
-        __marshaler_pThis.GetFactory(factory);
+        __object.GetFactory(factory);
     }
     catch (global::System.Exception __exception)
     {
@@ -71,14 +71,14 @@ private static unsafe HRESULT Stream(ID2D1GdiMetafile* pThis, ID2D1GdiMetafileSi
 {
     try
     {
-        HRESULT _ret = ComHelpers.UnwrapCCW<global::Windows.Win32.Graphics.Direct2D.ID2D1GdiMetafile, Interface>(pThis, out Interface __marshaler_pThis);
+        HRESULT _ret = ComHelpers.UnwrapCCW<global::Windows.Win32.Graphics.Direct2D.ID2D1GdiMetafile, Interface>(pThis, out Interface __object);
         if (_ret.Failed)
         {
             return _ret;
         }
 
         HRESULT __result;
-        __result = __marshaler_pThis.Stream(sink);
+        __result = __object.Stream(sink);
 
         return __result;
     }
@@ -105,14 +105,14 @@ private static unsafe HRESULT GetBounds(ID2D1GdiMetafile* pThis, Windows.Win32.G
 {
     try
     {
-        HRESULT _ret = ComHelpers.UnwrapCCW<global::Windows.Win32.Graphics.Direct2D.ID2D1GdiMetafile, Interface>(pThis, out Interface __marshaler_pThis);
+        HRESULT _ret = ComHelpers.UnwrapCCW<global::Windows.Win32.Graphics.Direct2D.ID2D1GdiMetafile, Interface>(pThis, out Interface __object);
         if (_ret.Failed)
         {
             return _ret;
         }
 
         HRESULT __result;
-        __result = __marshaler_pThis.GetBounds(bounds);
+        __result = __object.GetBounds(bounds);
 
         return __result;
     }

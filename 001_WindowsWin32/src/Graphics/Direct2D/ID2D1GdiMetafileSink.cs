@@ -58,13 +58,13 @@ private static unsafe HRESULT ProcessRecord(ID2D1GdiMetafileSink* pThis, uint re
     try
     {
         HRESULT __result;
-        HRESULT ____result___ = ComHelpers.UnwrapCCW<global::Windows.Win32.Graphics.Direct2D.ID2D1GdiMetafileSink, Interface>(pThis, out Interface ____marshal___);
-        if (____result___.Failed)
+        HRESULT __hr = ComHelpers.UnwrapCCW<global::Windows.Win32.Graphics.Direct2D.ID2D1GdiMetafileSink, Interface>(pThis, out Interface __object);
+        if (__hr.Failed)
         {
-            return ____result___;
+            return __hr;
         }
 
-        __result = ____marshal___.ProcessRecord(recordType, recordData, recordDataSize);
+        __result = __object.ProcessRecord(recordType, recordData, recordDataSize);
 
         return __result;
     }

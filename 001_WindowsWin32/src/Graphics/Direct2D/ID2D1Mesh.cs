@@ -85,8 +85,8 @@ namespace Windows.Win32.Graphics.Direct2D
         internal unsafe interface Interface : global::Windows.Win32.Graphics.Direct2D.ID2D1Resource.Interface
         {
             /// <summary>
-            /// PreserveSig keeps the native signature, so the HRESULT is returned rather than
-            /// converted into an exception.
+            /// PreserveSig keeps the native signature. GetFactory returns nothing, and Open's HRESULT
+            /// is returned rather than converted into an exception.
             /// </summary>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
             void GetFactory(ID2D1Factory** factory);

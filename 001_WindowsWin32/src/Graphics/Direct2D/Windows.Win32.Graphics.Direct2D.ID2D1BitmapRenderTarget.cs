@@ -199,11 +199,11 @@ namespace Windows.Win32.Graphics.Direct2D
         {
             // For an empty span GetPinnableReference yields a null reference, so native code
             // receives a null pointer together with a count of zero.
-            fixed (D2D1_GRADIENT_STOP* __param1 = &gradientStops.GetPinnableReference())
+            fixed (D2D1_GRADIENT_STOP* __param0 = &gradientStops.GetPinnableReference())
             {
                 // Length is never negative, so the cast to uint is exact; for example, 3 stops
                 // give a count of 3.
-                CreateGradientStopCollection(__param1, (uint)gradientStops.Length, colorInterpolationGamma, extendMode, gradientStopCollection);
+                CreateGradientStopCollection(__param0, (uint)gradientStops.Length, colorInterpolationGamma, extendMode, gradientStopCollection);
             }
         }
 

@@ -24,9 +24,9 @@ namespace Windows.Win32.Graphics.Direct2D
         {
             fixed (void** ppv = &ppvObject)
             {
-                fixed (Guid* pi = &riid)
+                fixed (Guid* pRiid = &riid)
                 {
-                    return QueryInterface(pi, ppv);
+                    return QueryInterface(pRiid, ppv);
                 }
             }
         }

@@ -27,9 +27,9 @@ namespace Windows.Win32.Graphics.Direct2D
         {
             try
             {
-                HRESULT getPermanentRCWHR = ComHelpers.UnwrapCCW<ID2D1RoundedRectangleGeometry, ID2D1RoundedRectangleGeometry.Interface>(pThis, out ID2D1RoundedRectangleGeometry.Interface pThisRCW);
-                getPermanentRCWHR.ThrowOnFailure();
-                pThisRCW.GetFactory(factory);
+                HRESULT __hr = ComHelpers.UnwrapCCW<ID2D1RoundedRectangleGeometry, ID2D1RoundedRectangleGeometry.Interface>(pThis, out ID2D1RoundedRectangleGeometry.Interface __object);
+                __hr.ThrowOnFailure();
+                __object.GetFactory(factory);
             }
             catch (Exception e)
             {
@@ -43,9 +43,9 @@ namespace Windows.Win32.Graphics.Direct2D
         {
             try
             {
-                HRESULT getPermanentRCWHR = ComHelpers.UnwrapCCW<ID2D1RoundedRectangleGeometry, ID2D1RoundedRectangleGeometry.Interface>(pThis, out ID2D1RoundedRectangleGeometry.Interface pThisRCW);
-                if (getPermanentRCWHR.Failed) return getPermanentRCWHR;
-                return pThisRCW.GetBounds(worldTransform, bounds);
+                HRESULT __hr = ComHelpers.UnwrapCCW<ID2D1RoundedRectangleGeometry, ID2D1RoundedRectangleGeometry.Interface>(pThis, out ID2D1RoundedRectangleGeometry.Interface __object);
+                if (__hr.Failed) return __hr;
+                return __object.GetBounds(worldTransform, bounds);
             }
             catch (Exception e) { return (HRESULT)e.HResult; }
         }
@@ -55,9 +55,9 @@ namespace Windows.Win32.Graphics.Direct2D
         {
             try
             {
-                HRESULT getPermanentRCWHR = ComHelpers.UnwrapCCW<ID2D1RoundedRectangleGeometry, ID2D1RoundedRectangleGeometry.Interface>(pThis, out ID2D1RoundedRectangleGeometry.Interface pThisRCW);
-                if (getPermanentRCWHR.Failed) return getPermanentRCWHR;
-                return pThisRCW.GetWidenedBounds(strokeWidth, strokeStyle, worldTransform, flatteningTolerance, bounds);
+                HRESULT __hr = ComHelpers.UnwrapCCW<ID2D1RoundedRectangleGeometry, ID2D1RoundedRectangleGeometry.Interface>(pThis, out ID2D1RoundedRectangleGeometry.Interface __object);
+                if (__hr.Failed) return __hr;
+                return __object.GetWidenedBounds(strokeWidth, strokeStyle, worldTransform, flatteningTolerance, bounds);
             }
             catch (Exception e) { return (HRESULT)e.HResult; }
         }
@@ -67,9 +67,9 @@ namespace Windows.Win32.Graphics.Direct2D
         {
             try
             {
-                HRESULT getPermanentRCWHR = ComHelpers.UnwrapCCW<ID2D1RoundedRectangleGeometry, ID2D1RoundedRectangleGeometry.Interface>(pThis, out ID2D1RoundedRectangleGeometry.Interface pThisRCW);
-                if (getPermanentRCWHR.Failed) return getPermanentRCWHR;
-                return pThisRCW.StrokeContainsPoint(point, strokeWidth, strokeStyle, worldTransform, flatteningTolerance, contains);
+                HRESULT __hr = ComHelpers.UnwrapCCW<ID2D1RoundedRectangleGeometry, ID2D1RoundedRectangleGeometry.Interface>(pThis, out ID2D1RoundedRectangleGeometry.Interface __object);
+                if (__hr.Failed) return __hr;
+                return __object.StrokeContainsPoint(point, strokeWidth, strokeStyle, worldTransform, flatteningTolerance, contains);
             }
             catch (Exception e) { return (HRESULT)e.HResult; }
         }
@@ -79,9 +79,9 @@ namespace Windows.Win32.Graphics.Direct2D
         {
             try
             {
-                HRESULT getPermanentRCWHR = ComHelpers.UnwrapCCW<ID2D1RoundedRectangleGeometry, ID2D1RoundedRectangleGeometry.Interface>(pThis, out ID2D1RoundedRectangleGeometry.Interface pThisRCW);
-                if (getPermanentRCWHR.Failed) return getPermanentRCWHR;
-                return pThisRCW.FillContainsPoint(point, worldTransform, flatteningTolerance, contains);
+                HRESULT __hr = ComHelpers.UnwrapCCW<ID2D1RoundedRectangleGeometry, ID2D1RoundedRectangleGeometry.Interface>(pThis, out ID2D1RoundedRectangleGeometry.Interface __object);
+                if (__hr.Failed) return __hr;
+                return __object.FillContainsPoint(point, worldTransform, flatteningTolerance, contains);
             }
             catch (Exception e) { return (HRESULT)e.HResult; }
         }
@@ -91,9 +91,9 @@ namespace Windows.Win32.Graphics.Direct2D
         {
             try
             {
-                HRESULT getPermanentRCWHR = ComHelpers.UnwrapCCW<ID2D1RoundedRectangleGeometry, ID2D1RoundedRectangleGeometry.Interface>(pThis, out ID2D1RoundedRectangleGeometry.Interface pThisRCW);
-                if (getPermanentRCWHR.Failed) return getPermanentRCWHR;
-                return pThisRCW.CompareWithGeometry(inputGeometry, inputGeometryTransform, flatteningTolerance, relation);
+                HRESULT __hr = ComHelpers.UnwrapCCW<ID2D1RoundedRectangleGeometry, ID2D1RoundedRectangleGeometry.Interface>(pThis, out ID2D1RoundedRectangleGeometry.Interface __object);
+                if (__hr.Failed) return __hr;
+                return __object.CompareWithGeometry(inputGeometry, inputGeometryTransform, flatteningTolerance, relation);
             }
             catch (Exception e) { return (HRESULT)e.HResult; }
         }
@@ -103,9 +103,9 @@ namespace Windows.Win32.Graphics.Direct2D
         {
             try
             {
-                HRESULT getPermanentRCWHR = ComHelpers.UnwrapCCW<ID2D1RoundedRectangleGeometry, ID2D1RoundedRectangleGeometry.Interface>(pThis, out ID2D1RoundedRectangleGeometry.Interface pThisRCW);
-                if (getPermanentRCWHR.Failed) return getPermanentRCWHR;
-                return pThisRCW.Simplify(simplificationOption, worldTransform, flatteningTolerance, geometrySink);
+                HRESULT __hr = ComHelpers.UnwrapCCW<ID2D1RoundedRectangleGeometry, ID2D1RoundedRectangleGeometry.Interface>(pThis, out ID2D1RoundedRectangleGeometry.Interface __object);
+                if (__hr.Failed) return __hr;
+                return __object.Simplify(simplificationOption, worldTransform, flatteningTolerance, geometrySink);
             }
             catch (Exception e) { return (HRESULT)e.HResult; }
         }
@@ -115,9 +115,9 @@ namespace Windows.Win32.Graphics.Direct2D
         {
             try
             {
-                HRESULT getPermanentRCWHR = ComHelpers.UnwrapCCW<ID2D1RoundedRectangleGeometry, ID2D1RoundedRectangleGeometry.Interface>(pThis, out ID2D1RoundedRectangleGeometry.Interface pThisRCW);
-                if (getPermanentRCWHR.Failed) return getPermanentRCWHR;
-                return pThisRCW.Tessellate(worldTransform, flatteningTolerance, tessellationSink);
+                HRESULT __hr = ComHelpers.UnwrapCCW<ID2D1RoundedRectangleGeometry, ID2D1RoundedRectangleGeometry.Interface>(pThis, out ID2D1RoundedRectangleGeometry.Interface __object);
+                if (__hr.Failed) return __hr;
+                return __object.Tessellate(worldTransform, flatteningTolerance, tessellationSink);
             }
             catch (Exception e) { return (HRESULT)e.HResult; }
         }
@@ -127,9 +127,9 @@ namespace Windows.Win32.Graphics.Direct2D
         {
             try
             {
-                HRESULT getPermanentRCWHR = ComHelpers.UnwrapCCW<ID2D1RoundedRectangleGeometry, ID2D1RoundedRectangleGeometry.Interface>(pThis, out ID2D1RoundedRectangleGeometry.Interface pThisRCW);
-                if (getPermanentRCWHR.Failed) return getPermanentRCWHR;
-                return pThisRCW.CombineWithGeometry(inputGeometry, combineMode, inputGeometryTransform, flatteningTolerance, geometrySink);
+                HRESULT __hr = ComHelpers.UnwrapCCW<ID2D1RoundedRectangleGeometry, ID2D1RoundedRectangleGeometry.Interface>(pThis, out ID2D1RoundedRectangleGeometry.Interface __object);
+                if (__hr.Failed) return __hr;
+                return __object.CombineWithGeometry(inputGeometry, combineMode, inputGeometryTransform, flatteningTolerance, geometrySink);
             }
             catch (Exception e) { return (HRESULT)e.HResult; }
         }
@@ -139,9 +139,9 @@ namespace Windows.Win32.Graphics.Direct2D
         {
             try
             {
-                HRESULT getPermanentRCWHR = ComHelpers.UnwrapCCW<ID2D1RoundedRectangleGeometry, ID2D1RoundedRectangleGeometry.Interface>(pThis, out ID2D1RoundedRectangleGeometry.Interface pThisRCW);
-                if (getPermanentRCWHR.Failed) return getPermanentRCWHR;
-                return pThisRCW.Outline(worldTransform, flatteningTolerance, geometrySink);
+                HRESULT __hr = ComHelpers.UnwrapCCW<ID2D1RoundedRectangleGeometry, ID2D1RoundedRectangleGeometry.Interface>(pThis, out ID2D1RoundedRectangleGeometry.Interface __object);
+                if (__hr.Failed) return __hr;
+                return __object.Outline(worldTransform, flatteningTolerance, geometrySink);
             }
             catch (Exception e) { return (HRESULT)e.HResult; }
         }
@@ -151,9 +151,9 @@ namespace Windows.Win32.Graphics.Direct2D
         {
             try
             {
-                HRESULT getPermanentRCWHR = ComHelpers.UnwrapCCW<ID2D1RoundedRectangleGeometry, ID2D1RoundedRectangleGeometry.Interface>(pThis, out ID2D1RoundedRectangleGeometry.Interface pThisRCW);
-                if (getPermanentRCWHR.Failed) return getPermanentRCWHR;
-                return pThisRCW.ComputeArea(worldTransform, flatteningTolerance, area);
+                HRESULT __hr = ComHelpers.UnwrapCCW<ID2D1RoundedRectangleGeometry, ID2D1RoundedRectangleGeometry.Interface>(pThis, out ID2D1RoundedRectangleGeometry.Interface __object);
+                if (__hr.Failed) return __hr;
+                return __object.ComputeArea(worldTransform, flatteningTolerance, area);
             }
             catch (Exception e) { return (HRESULT)e.HResult; }
         }
@@ -163,9 +163,9 @@ namespace Windows.Win32.Graphics.Direct2D
         {
             try
             {
-                HRESULT getPermanentRCWHR = ComHelpers.UnwrapCCW<ID2D1RoundedRectangleGeometry, ID2D1RoundedRectangleGeometry.Interface>(pThis, out ID2D1RoundedRectangleGeometry.Interface pThisRCW);
-                if (getPermanentRCWHR.Failed) return getPermanentRCWHR;
-                return pThisRCW.ComputeLength(worldTransform, flatteningTolerance, length);
+                HRESULT __hr = ComHelpers.UnwrapCCW<ID2D1RoundedRectangleGeometry, ID2D1RoundedRectangleGeometry.Interface>(pThis, out ID2D1RoundedRectangleGeometry.Interface __object);
+                if (__hr.Failed) return __hr;
+                return __object.ComputeLength(worldTransform, flatteningTolerance, length);
             }
             catch (Exception e) { return (HRESULT)e.HResult; }
         }
@@ -175,9 +175,9 @@ namespace Windows.Win32.Graphics.Direct2D
         {
             try
             {
-                HRESULT getPermanentRCWHR = ComHelpers.UnwrapCCW<ID2D1RoundedRectangleGeometry, ID2D1RoundedRectangleGeometry.Interface>(pThis, out ID2D1RoundedRectangleGeometry.Interface pThisRCW);
-                if (getPermanentRCWHR.Failed) return getPermanentRCWHR;
-                return pThisRCW.ComputePointAtLength(length, worldTransform, flatteningTolerance, point, unitTangentVector);
+                HRESULT __hr = ComHelpers.UnwrapCCW<ID2D1RoundedRectangleGeometry, ID2D1RoundedRectangleGeometry.Interface>(pThis, out ID2D1RoundedRectangleGeometry.Interface __object);
+                if (__hr.Failed) return __hr;
+                return __object.ComputePointAtLength(length, worldTransform, flatteningTolerance, point, unitTangentVector);
             }
             catch (Exception e) { return (HRESULT)e.HResult; }
         }
@@ -187,9 +187,9 @@ namespace Windows.Win32.Graphics.Direct2D
         {
             try
             {
-                HRESULT getPermanentRCWHR = ComHelpers.UnwrapCCW<ID2D1RoundedRectangleGeometry, ID2D1RoundedRectangleGeometry.Interface>(pThis, out ID2D1RoundedRectangleGeometry.Interface pThisRCW);
-                if (getPermanentRCWHR.Failed) return getPermanentRCWHR;
-                return pThisRCW.Widen(strokeWidth, strokeStyle, worldTransform, flatteningTolerance, geometrySink);
+                HRESULT __hr = ComHelpers.UnwrapCCW<ID2D1RoundedRectangleGeometry, ID2D1RoundedRectangleGeometry.Interface>(pThis, out ID2D1RoundedRectangleGeometry.Interface __object);
+                if (__hr.Failed) return __hr;
+                return __object.Widen(strokeWidth, strokeStyle, worldTransform, flatteningTolerance, geometrySink);
             }
             catch (Exception e) { return (HRESULT)e.HResult; }
         }
@@ -206,9 +206,9 @@ namespace Windows.Win32.Graphics.Direct2D
         {
             try
             {
-                HRESULT getPermanentRCWHR = ComHelpers.UnwrapCCW<ID2D1RoundedRectangleGeometry, ID2D1RoundedRectangleGeometry.Interface>(pThis, out ID2D1RoundedRectangleGeometry.Interface pThisRCW);
-                getPermanentRCWHR.ThrowOnFailure();
-                pThisRCW.GetRoundedRect(roundedRect);
+                HRESULT __hr = ComHelpers.UnwrapCCW<ID2D1RoundedRectangleGeometry, ID2D1RoundedRectangleGeometry.Interface>(pThis, out ID2D1RoundedRectangleGeometry.Interface __object);
+                __hr.ThrowOnFailure();
+                __object.GetRoundedRect(roundedRect);
             }
             catch (Exception e)
             {

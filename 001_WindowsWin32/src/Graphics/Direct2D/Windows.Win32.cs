@@ -94,8 +94,8 @@ namespace Windows.Win32.Graphics.Direct2D
         
         /// <summary>
         /// Field order must match the native vtable slot by slot. The order is IUnknown (3 slots),
-        /// then the resource slot (GetFactory), then 13 geometry slots, 5 path-geometry slots and 1
-        /// final slot, 23 in all. A missing, extra or moved field shifts every later slot.
+        /// then the resource slot (GetFactory), then 13 geometry slots, 4 path-geometry slots and 1
+        /// final slot, 22 in all. A missing, extra or moved field shifts every later slot.
         /// </summary>
         internal struct Vtbl
         {
@@ -138,7 +138,7 @@ namespace Windows.Win32.Graphics.Direct2D
             internal unsafe delegate* unmanaged[Stdcall]<global::Windows.Win32.Graphics.Direct2D.ID2D1PathGeometry1*, uint*, global::Windows.Win32.Foundation.HRESULT> GetSegmentCount2;
             internal unsafe delegate* unmanaged[Stdcall]<global::Windows.Win32.Graphics.Direct2D.ID2D1PathGeometry1*, uint*, global::Windows.Win32.Foundation.HRESULT> GetFigureCount2;
             /// <summary>
-            /// This slot was added last, after the five path-geometry slots, so any new entries
+            /// This slot was added last, after the four path-geometry slots, so any new entries
             /// belong after it.
             /// </summary>
             internal unsafe delegate* unmanaged[Stdcall]<global::Windows.Win32.Graphics.Direct2D.ID2D1PathGeometry1*, float, uint, global::Windows.Win32.Graphics.Direct2D.Common.D2D_MATRIX_3X2_F*, float, global::Windows.Win32.Graphics.Direct2D.D2D1_POINT_DESCRIPTION*, global::Windows.Win32.Foundation.HRESULT> ComputePointAndSegmentAtLength2;
