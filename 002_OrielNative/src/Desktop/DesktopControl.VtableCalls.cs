@@ -34,7 +34,7 @@ public static partial class DesktopControl
         Marshal.GetDelegateForFunctionPointer<T>((IntPtr)Slot(obj, index));
 
     /// <summary>Views a vtable entry as IVirtualDesktop::GetId, HRESULT GetId(GUID*), so it can be called.</summary>
-    static unsafe delegate* unmanaged[Stdcall]<IntPtr, out Guid, int> IDispatch(void* method) =>
+    static unsafe delegate* unmanaged[Stdcall]<IntPtr, out Guid, int> GetIdMethod(void* method) =>
         (delegate* unmanaged[Stdcall]<IntPtr, out Guid, int>)method;
 
     /// <summary>Calls a method that takes one pointer-sized argument; returns its HRESULT.</summary>
@@ -108,7 +108,7 @@ public static partial class DesktopControl
     }
 
     static unsafe Guid IdOf(IntPtr desktop) =>
-        IDispatch(Slot(desktop, GetIdSlot))(desktop, out var id) >= 0 ? id : Guid.Empty;
+        GetIdMethod(Slot(desktop, GetIdSlot))(desktop, out var id) >= 0 ? id : Guid.Empty;
 
     /// <summary>An HSTRING of the text, deleted when the enclosing WithDesktopInner returns.</summary>
     static unsafe IntPtr HString(string text)

@@ -91,8 +91,8 @@ public static partial class DesktopControl
     public static Task<Guid?> Create() => Run(() =>
     {
         Guid? result = null;
-        // Passing Guid.Empty here means the create call does not depend on looking up an existing
-        // desktop.
+        // Guid.Empty looks up the current desktop rather than one by id; the create call does not use
+        // it, but runs only once that lookup succeeds.
         WithDesktopInner(Guid.Empty, d =>
         {
             var hr = Call1(s_manager, CreateSlot, out var made);
@@ -135,7 +135,7 @@ public static partial class DesktopControl
                 getAt(array, i, typeof(WindowsVirtualDesktop).GUID, out var obj);
                 // A null element is skipped, so the returned list may hold fewer ids than count.
                 if (obj == 0) continue;
-                IDispatch((void*)((*(void***)obj)[GetIdSlot]))(obj, out var id);
+                GetIdMethod((*(void***)obj)[GetIdSlot])(obj, out var id);
                 ids.Add(id);
                 Release(obj);
             }

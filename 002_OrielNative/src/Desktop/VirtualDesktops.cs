@@ -20,17 +20,17 @@ public static class VirtualDesktops
         var current = 0;
         try
         {
-            using var a = Registry.CurrentUser.OpenSubKey(Key);
-            if (a?.GetValue("VirtualDesktopIDs") is byte[] ids && ids.Length >= 16)
+            using var root = Registry.CurrentUser.OpenSubKey(Key);
+            if (root?.GetValue("VirtualDesktopIDs") is byte[] ids && ids.Length >= 16)
             {
-                var cur = a.GetValue("CurrentVirtualDesktop") as byte[];
+                var cur = root.GetValue("CurrentVirtualDesktop") as byte[];
                 // The value packs 16-byte GUIDs end to end; a trailing partial chunk is ignored.
                 for (var i = 0; i + 16 <= ids.Length; i += 16)
                 {
                     var id = new Guid(ids.AsSpan(i, 16));
                     if (cur is { Length: 16 } && new Guid(cur) == id) current = list.Count;
                     string? name = null, wall = null;
-                    using var d = a.OpenSubKey($@"Desktops\{id:B}");
+                    using var d = root.OpenSubKey($@"Desktops\{id:B}");
                     name = d?.GetValue("Name") as string;
                     wall = d?.GetValue("Wallpaper") as string;
                     // Unnamed desktops get their one-based position, for example "Desktop 3" for
@@ -51,8 +51,8 @@ public static class VirtualDesktops
     {
         try
         {
-            using var a = Registry.CurrentUser.OpenSubKey(Key);
-            return (a?.GetValue("CurrentVirtualDesktop") as byte[]) is { Length: 16 } cur
+            using var root = Registry.CurrentUser.OpenSubKey(Key);
+            return (root?.GetValue("CurrentVirtualDesktop") as byte[]) is { Length: 16 } cur
                 ? new Guid(cur).ToString() : "";
         }
         catch { return ""; }

@@ -19,12 +19,12 @@ public static class WindowActions
 
         // The alt press plus a key tap with no assignment counts as user input, which lets the
         // second SetForegroundWindow succeed.
-        User32.keybd_event(0x12 /*alt*/, 0, 0, nuint.Zero);
+        User32.keybd_event(KeyChord.Alt, 0, 0, nuint.Zero);
         User32.keybd_event(0xE8, 0, 0, nuint.Zero);
-        User32.keybd_event(0xE8, 0, 2, nuint.Zero);
+        User32.keybd_event(0xE8, 0, User32.KEYEVENTF_KEYUP, nuint.Zero);
         User32.SetForegroundWindow(hwnd);
         // Alt is released last so it covers the retry.
-        User32.keybd_event(0x12, 0, 2, nuint.Zero);
+        User32.keybd_event(KeyChord.Alt, 0, User32.KEYEVENTF_KEYUP, nuint.Zero);
     }
 
     public static void Minimize(IntPtr hwnd) => User32.ShowWindowAsync(hwnd, User32.SW_MINIMIZE);

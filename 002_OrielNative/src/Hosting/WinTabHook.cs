@@ -162,7 +162,7 @@ public sealed unsafe class WinTabHook : IDisposable
     private static void Mask()
     {
         keybd_event(VkMask, 0, 0, 0);
-        keybd_event(VkMask, 0, 2, 0);
+        keybd_event(VkMask, 0, KEYEVENTF_KEYUP, 0);
     }
 
     public void Dispose()

@@ -24,7 +24,7 @@ internal partial interface IShellItem
     /// <summary>
     /// Members are declared in vtable order; IShellItem2 continues the vtable after Compare.
     /// No member here takes a pointer: the COM generator repeats these members in IShellItem2
-    /// without `unsafe` (dotnet/runtime#120388), so the GUIDs go as `in`, which passes them by address.
+    /// without `unsafe`, so the GUIDs go as `in`, which passes them by address.
     /// pbc may be zero for no bind context. ppv is a reference the caller owns.
     /// </summary>
     [PreserveSig]

@@ -16,7 +16,7 @@ public static class AppearanceController
     const string PersonalizeKey = @"Software\Microsoft\Windows\CurrentVersion\Themes\Personalize";
     const string DesktopKey = @"Control Panel\Desktop";
 
-    /// <summary>Windows' own copy of the picture on show, which every new wallpaper overwrites.</summary>
+    /// <summary>The folder of Windows' own copy of the picture on show, which every new wallpaper overwrites.</summary>
     static readonly string s_themes = Path.Combine(
         Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Microsoft", "Windows", "Themes");
 

@@ -136,15 +136,15 @@ public static class ShellItems
 	// come from straight alpha; in that case scale every pixel's color by its alpha.
 	private static void EnsurePremultiplied(byte[] px)
 	{
-		var premultiplied = false;
+		var straight = false;
 		for (var i = 0; i < px.Length; i += 4)
 		{
 			var a = px[i + 3];
 			// One pixel with a color channel above its alpha is enough to treat the whole bitmap
 			// as straight alpha.
-			if (px[i] > a || px[i + 1] > a || px[i + 2] > a) { premultiplied = true; break; }
+			if (px[i] > a || px[i + 1] > a || px[i + 2] > a) { straight = true; break; }
 		}
-		if (!premultiplied) return;
+		if (!straight) return;
 
 		for (var i = 0; i < px.Length; i += 4)
 		{
