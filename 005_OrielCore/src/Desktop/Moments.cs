@@ -13,7 +13,7 @@ public static class Moments
 	/// get the catch-all "Welcome back"; warmth depends on honesty, so it never claims
 	/// the wrong time of day.
 	/// </summary>
-	public static string Greeting(int hour, string firstName)
+	public static string Greeting(int hour, string displayName)
 	{
 		// Hours are not range-checked: negative values greet as "Welcome back", and 22 upward do
 		// too.
@@ -26,7 +26,7 @@ public static class Moments
 			_ => "Welcome back",
 		};
 		// A sign-in-style name drops out, leaving the bare greeting.
-		var name = FirstName(firstName);
+		var name = FirstName(displayName);
 		return name.Length == 0 ? word : $"{word}, {name}";
 	}
 

@@ -117,7 +117,7 @@ public static class SkyPainter
             var d = double.MaxValue;
             foreach (var (ax, ay, bx, by) in strokes)
                 d = Math.Min(d, Distance(px0, py0, ax, ay, bx, by));
-            // A small disc at the shoulder, slightly smaller than the stroke, fills the pinch
+            // A small disc at the shoulder, a little wider than the stroke, fills the pinch
             // where the strokes meet.
             d = Math.Min(d, Math.Sqrt((px0 - x) * (px0 - x) + (py0 - y) * (py0 - y)) - thickness * 0.6);
 
