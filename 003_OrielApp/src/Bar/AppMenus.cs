@@ -111,12 +111,12 @@ internal sealed class AppMenus
     {
         // These bytes are sent to the target as raw virtual-key codes next to Control, one chord
         // per item.
-        yield return Keys("Zoom in", "Ctrl++", VK.Control, (byte)0xBB);
-        yield return Keys("Zoom out", "Ctrl+−", VK.Control, (byte)0xBD);
-        yield return Keys("Actual size", "Ctrl+0", VK.Control, (byte)0x30);
+        yield return Keys("Zoom in", "Ctrl++", VK.Control, KeyChord.Plus);
+        yield return Keys("Zoom out", "Ctrl+−", VK.Control, KeyChord.Minus);
+        yield return Keys("Actual size", "Ctrl+0", VK.Control, KeyChord.Zero);
         yield return new MenuFlyoutSeparator();
         yield return Keys("Refresh", "F5", VK.F5);
-        yield return Keys("Enter full screen", "F11", (byte)0x7A);
+        yield return Keys("Enter full screen", "F11", KeyChord.F11);
     }
 
     private IEnumerable<MenuFlyoutItemBase> GoItems()
@@ -125,8 +125,8 @@ internal sealed class AppMenus
         // Oriel's own windows get none.
         if (!OnDesktop && !IsOriel)
         {
-            yield return Keys("Back", "Alt+←", (byte)0x12, (byte)0x25);
-            yield return Keys("Forward", "Alt+→", (byte)0x12, (byte)0x27);
+            yield return Keys("Back", "Alt+←", KeyChord.Alt, KeyChord.Left);
+            yield return Keys("Forward", "Alt+→", KeyChord.Alt, KeyChord.Right);
             yield return new MenuFlyoutSeparator();
         }
 
@@ -148,14 +148,14 @@ internal sealed class AppMenus
     private IEnumerable<MenuFlyoutItemBase> WindowItems()
     {
         // At most nine windows are listed, in the order the enumeration returns them.
-        var handles = new WindowEnumerator().Snapshot().Take(9).ToList();
-        if (handles.Count == 0)
+        var windows = new WindowEnumerator().Snapshot().Take(9).ToList();
+        if (windows.Count == 0)
         {
             yield return new MenuFlyoutItem { Text = "No open windows", IsEnabled = false };
         }
         else
         {
-            yield return Keys("Minimize", "Win+Down", VK.LeftWindows, (byte)0x28);
+            yield return Keys("Minimize", "Win+Down", VK.LeftWindows, KeyChord.Down);
             yield return Item("Zoom", null, () =>
             {
                 if (_target() is { } window)
@@ -165,13 +165,13 @@ internal sealed class AppMenus
             // Sent directly instead of through the target, since showing the desktop does not
             // depend on which window is in front.
             yield return Item("Show Desktop", "Win+D", () => KeyChord.Send([VK.LeftWindows, KeyChord.Letter('D')]));
-            yield return Keys("Switch windows", "Alt+Tab", (byte)0x12, (byte)0x09);
+            yield return Keys("Switch windows", "Alt+Tab", KeyChord.Alt, KeyChord.Tab);
             // Unlike Zoom, this captures the window present when the menu was built, and the item
             // is left out when there is none.
             if (_target() is { } w)
                 yield return Item("Close front window", null, () => WindowActions.Close(w.Handle));
             yield return new MenuFlyoutSeparator();
-            foreach (var h in handles)
+            foreach (var h in windows)
                 yield return Item(h.Title, null, () => WindowActions.Activate(h.Handle));
         }
     }

@@ -102,7 +102,7 @@ internal sealed class ClipPanel : StackPanel
         // The first ten rows slide in one after another, a short step apart.
         if (animate)
         {
-            // At most ten rows are staggered: row i starts 24 ms after row 0, so the tenth begins
+            // At most ten rows are staggered: row i starts 24·i ms after row 0, so the tenth begins
             // at 216 ms. Rows past ten appear at full opacity without motion.
             for (var i = 0; i < Math.Min(_rows.Children.Count, 10); i++)
             {

@@ -449,18 +449,18 @@ public sealed partial class ControlCenter : UserControl
     {
         // Relies on MenuRow's layout: a Grid as content with the text stack at child index 1.
         // Anything else is left untouched.
-        if (row.Content is not Grid grid || grid.Children[1] is not StackPanel text2)
+        if (row.Content is not Grid grid || grid.Children[1] is not StackPanel textStack)
         {
             return;
         }
         // Rows built without a detail line have a single TextBlock, so one is added on first use.
-        if (text2.Children.Count < 2)
+        if (textStack.Children.Count < 2)
         {
-            text2.Children.Add(new TextBlock { FontSize = 11 });
+            textStack.Children.Add(new TextBlock { FontSize = 11 });
         }
-        var lines = (TextBlock)text2.Children[1];
-        lines.Text = text;
-        lines.Foreground = problem ? Problem : Soft;
+        var detailLine = (TextBlock)textStack.Children[1];
+        detailLine.Text = text;
+        detailLine.Foreground = problem ? Problem : Soft;
     }
 
     private static void Say(TextBlock note, string text)
@@ -922,7 +922,7 @@ public sealed partial class ControlCenter : UserControl
     /// <summary>
     /// The key codes are passed to KeyChord.Send as given.
     /// </summary>
-    private void OnScreenshotClick(object sender, RoutedEventArgs e) => CloseThen(() => KeyChord.Send(0x5B, 0x10, KeyChord.Letter('S')));
+    private void OnScreenshotClick(object sender, RoutedEventArgs e) => CloseThen(() => KeyChord.Send(VK.LeftWindows, VK.Shift, KeyChord.Letter('S')));
     private void OnCalculatorClick(object sender, RoutedEventArgs e) => CloseThen(() => _shell.OpenUri("calculator:"));
     private void OnTimerClick(object sender, RoutedEventArgs e) => CloseThen(() => _shell.OpenUri("ms-clock:"));
     private void OnLockClick(object sender, RoutedEventArgs e) => CloseThen(_shell.LockScreenNow);

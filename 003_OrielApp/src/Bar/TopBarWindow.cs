@@ -359,8 +359,7 @@ internal sealed class TopBarWindow : Window
     void Paste(string text)
     {
         _clipsFlyout?.Hide();
-        // 0x11 is the Control key.
-        if (_shell.CopyClip(text)) RunInTarget(() => KeyChord.Send(0x11, KeyChord.Letter('V')));
+        if (_shell.CopyClip(text)) RunInTarget(() => KeyChord.Send(VK.Control, KeyChord.Letter('V')));
     }
 
     /// <summary>The bar took the foreground for its flyout, so the app gets it back before its keys are sent.</summary>

@@ -168,10 +168,10 @@ public sealed partial class DockWindow : Window
         // Pixels at the icon's largest size, rounded up to one of three icon sizes;
         // a new size marks every icon to be loaded again.
         var wanted = (int)Math.Ceiling(BaseSize * Math.Max(MaxScale, 1) * Math.Max(_scale, 1));
-        var density = wanted <= 64 ? 64 : wanted <= 128 ? 128 : 256;
-        if (density == _iconPx) return;
+        var tier = wanted <= 64 ? 64 : wanted <= 128 ? 128 : 256;
+        if (tier == _iconPx) return;
 
-        _iconPx = density;
+        _iconPx = tier;
         foreach (var item in _items)
         {
             // Clearing the flag lets the next LoadMissingIcons fetch at the new size. Icons
@@ -796,10 +796,10 @@ public sealed partial class DockWindow : Window
                 flyout.Items.Add(new MenuFlyoutSeparator());
                 // The handles are copied when the menu opens. Closing acts on the windows as they
                 // were then, not on a later snapshot.
-                var windows = item.Windows.Select(w => w.Handle).ToList();
+                var handles = item.Windows.Select(w => w.Handle).ToList();
                 flyout.Items.Add(MenuItem(
-                    windows.Count > 1 ? $"Close {windows.Count} windows" : "Quit",
-                    () => windows.ForEach(WindowActions.Close)));
+                    handles.Count > 1 ? $"Close {handles.Count} windows" : "Quit",
+                    () => handles.ForEach(WindowActions.Close)));
             }
         }
 
@@ -916,7 +916,7 @@ public sealed partial class DockWindow : Window
             {
                 new Setter(FlyoutPresenter.PaddingProperty, new Thickness(14, 12, 14, 10)),
                 new Setter(FlyoutPresenter.CornerRadiusProperty, new CornerRadius(18)),
-                new Setter(FlyoutPresenter.BackgroundProperty, new SolidColorBrush(Windows.UI.Color.FromArgb(240, (byte)29, (byte)23, (byte)43))),
+                new Setter(FlyoutPresenter.BackgroundProperty, new SolidColorBrush(Windows.UI.Color.FromArgb(240, 29, 23, 43))),
                 new Setter(FlyoutPresenter.BorderBrushProperty, new SolidColorBrush(Windows.UI.Color.FromArgb(48, 255, 255, 255))),
                 new Setter(FlyoutPresenter.MaxWidthProperty, 520d)
             }
