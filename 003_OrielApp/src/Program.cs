@@ -56,10 +56,10 @@ public static class Program
         if (!owns)
         {
             // One Oriel is already running, so ask IT to show its Settings window, then get out of the way.
-            var covered = HostWindows.RequestShowSettings("Zenrolor.Oriel.Host");
+            var asked = HostWindows.RequestShowSettings("Zenrolor.Oriel.Host");
             // The second copy exits with 0 whether or not the Settings request reached the running
             // host.
-            Log.Info(covered ? "Oriel is already running; asked it to show Settings." : "Oriel is already running; this copy exits.");
+            Log.Info(asked ? "Oriel is already running; asked it to show Settings." : "Oriel is already running; this copy exits.");
             return 0;
         }
 

@@ -183,7 +183,7 @@ internal sealed partial class ShellController
             readSavedDim: () => Settings.Display.Dim,
             saveDim: dim => { Settings.Display.Dim = dim; SaveSettingsSoon(); },
             false, () => Pro.HasPro);
-        _brightness.RefreshAsync(); // discover DDC displays once, off the UI thread
+        _brightness.RefreshAsync(); // reads the panel backlight off the UI thread and restores the saved veil
 
         _dock = new DockWindow(this);
         if (Settings.ShowTopBar) CreateTopBar();
@@ -213,8 +213,8 @@ internal sealed partial class ShellController
         _wallpaperTimer.Interval = TimeSpan.FromMinutes(5); // often enough to follow the sky through the day
         _wallpaperTimer.Tick += (_, _) =>
         {
-            var dynamic = Settings.Appearance;
-            if (dynamic is { OrielWallpaper: true, DynamicWallpaper: true }) ApplyAppearance();
+            var look = Settings.Appearance;
+            if (look is { OrielWallpaper: true, DynamicWallpaper: true }) ApplyAppearance();
             CheckTrial();
             if (_lastPro != Pro.HasPro) ApplyProFeatures();
             ApplySceneOfTheDay();
@@ -345,17 +345,17 @@ internal sealed partial class ShellController
             && Settings.Appearance.Theme != OrielTheme.LivingSky && !_locked;
         foreach (var display in Displays.All())
         {
-            // covered is true when a scene should show, that is wanted and the screen is not
+            // visible is true when a scene should show, that is wanted and the screen is not
             // covered.
-            bool covered = wanted && !ScreenCovered(display.Handle);
+            bool visible = wanted && !ScreenCovered(display.Handle);
             if (!_scenes.TryGetValue(display.Handle, out var scene))
             {
                 // A scene window is only created when it will be shown.
-                if (!covered) continue;
+                if (!visible) continue;
                 _scenes[display.Handle] = scene = new SceneWindow(display);
             }
             scene.SetTheme(Settings.Appearance.Theme, display);
-            scene.SetVisible(covered);
+            scene.SetVisible(visible);
             scene.KeepAtBottom();
         }
     }

@@ -71,8 +71,7 @@ internal sealed partial class ShellController
         // Windows are matched by app from the last refresh.
         if (window?.ExePath is not null && !IsOrielWindow(window))
             return _lastWindows.Where(w => w.AppKey == window.AppKey);
-        System.Collections.Generic.IEnumerable<WindowInfo> none = Array.Empty<WindowInfo>();
-        return none;
+        return Array.Empty<WindowInfo>();
     }
 
     /// <summary>Our own windows are told apart by what they name themselves to the shell.</summary>

@@ -193,8 +193,7 @@ internal sealed partial class ShellController
             panel.Source = () => SwitchableWindows()
                 .Where(w => (w.IsMinimized ? Displays.Primary().Handle : Displays.ForWindow(w.Handle).Handle) == handle)
                 .ToList();
-            // 30 is the bar height in DIPs, matching BarHeightDips.
-            panel.Open(byScreen[screen.Handle].ToList(), screen, barShown ? 30 : 0,
+            panel.Open(byScreen[screen.Handle].ToList(), screen, barShown ? BarHeightDips : 0,
                 overTaskView, lead);
         }
     }

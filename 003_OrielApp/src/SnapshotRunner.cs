@@ -51,10 +51,10 @@ internal static class SnapshotRunner
             await Frost.UpdateAsync();
 
             var dusk = Asset("oriel-dusk.jpg");
-            var currentDesktop = AppearanceController.CurrentWallpaper();
+            var currentWallpaper = AppearanceController.CurrentWallpaper();
             // The user's current wallpaper is preferred for the top bar. When there is none, the
             // bundled dusk picture is used.
-            var wallpaper = currentDesktop ?? dusk;
+            var wallpaper = currentWallpaper ?? dusk;
 
             // The top bar, cropped to its own height.
             var bar = new TopBarWindow(shell, brightness);
@@ -188,12 +188,12 @@ internal static class SnapshotRunner
             // Copy & paste history, with one item pinned.
             var clips = new ClipHistory();
             // Times are relative to now, so the ages shown stay the same on every run.
-            var base_ = DateTime.UtcNow;
-            clips.Add("Meeting moved to 4:30, same room. Bring the printed deck.", base_.AddMinutes(-42));
-            clips.Add("git commit -m \"Fix the invoice total rounding\"", base_.AddMinutes(-18));
-            clips.Add("₹12,480", base_.AddMinutes(-9));
-            clips.Add("https://example.com/brief/q4-launch", base_.AddMinutes(-3));
-            clips.Add("#F08E8E", base_.AddSeconds(-20));
+            var now = DateTime.UtcNow;
+            clips.Add("Meeting moved to 4:30, same room. Bring the printed deck.", now.AddMinutes(-42));
+            clips.Add("git commit -m \"Fix the invoice total rounding\"", now.AddMinutes(-18));
+            clips.Add("₹12,480", now.AddMinutes(-9));
+            clips.Add("https://example.com/brief/q4-launch", now.AddMinutes(-3));
+            clips.Add("#F08E8E", now.AddSeconds(-20));
             // The pin is toggled by the text of an item already added, so the string must match
             // the first clip exactly.
             clips.TogglePin("Meeting moved to 4:30, same room. Bring the printed deck.");

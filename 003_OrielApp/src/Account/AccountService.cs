@@ -245,7 +245,7 @@ internal sealed class AccountService
             ["pc"] = ThisPc.DeviceCode
         };
         _dirty = false;
-        var (status, body2) = await Send(HttpMethod.Put, "app/settings", body, auth: true);
+        var (status, reply) = await Send(HttpMethod.Put, "app/settings", body, auth: true);
         // On failure _dirty is set again, so the next sync tries the upload again.
         if (status != 200) { _dirty = true; return; }
 
@@ -254,7 +254,7 @@ internal sealed class AccountService
         {
             // The server's stamp is preferred so the next newer-than check compares against the
             // server's clock.
-            _shell.Settings.Account.SyncedAtUtc = Date(body2?["updatedAt"]) ?? DateTime.UtcNow;
+            _shell.Settings.Account.SyncedAtUtc = Date(reply?["updatedAt"]) ?? DateTime.UtcNow;
             _shell.SaveSettings();
         }
         finally { _quiet = false; }

@@ -388,7 +388,7 @@ internal sealed class OverviewWindow : Window
         // screen size.
         if (w.IsMinimized) from = new LayoutRect(_screenW / 2 - 80, _screenH, 160, 100);
 
-        return new Tile(w, from, w.IsMinimized ? (_screenW * 0.42, _screenH * 0.42) : ((double, double))(from.W, from.H))
+        return new Tile(w, from, w.IsMinimized ? (_screenW * 0.42, _screenH * 0.42) : (from.W, from.H))
         {
             Live = w.IsMinimized ? null : new LiveThumbnail(_hwnd, w.Handle)
         };
@@ -507,7 +507,7 @@ internal sealed class OverviewWindow : Window
 
         // Normalised progress of the open or close animation, 0 to 1, over OpenMs or CloseMs
         // depending on direction.
-        var t = Math.Clamp((now - _animStart) / (_closing ? (double)CloseMs : OpenMs), 0, 1);
+        var t = Math.Clamp((now - _animStart) / (_closing ? CloseMs : OpenMs), 0, 1);
         // Closing uses a cubic ease-in-out and opening a quintic ease-out. For opening, t = 0.5
         // gives 1 − 0.5^5 ≈ 0.97, so most of the growth lands in the first half.
         var e = _closing

@@ -219,8 +219,8 @@ internal sealed class SwitcherWindow : Window
 		_hoverOrigin = null;
 		_apps = apps;
 		// Forward preselects the most recent app that is not the one being left.
-		var foregroundOrigins = apps.Count > 0 && apps[0].Windows.Any(w => w.Handle == foreground);
-		_index = backwards ? apps.Count - 1 : (!foregroundOrigins || apps.Count <= 1 ? 0 : 1);
+		var firstIsForeground = apps.Count > 0 && apps[0].Windows.Any(w => w.Handle == foreground);
+		_index = backwards ? apps.Count - 1 : (!firstIsForeground || apps.Count <= 1 ? 0 : 1);
 		Build();
 		// A quick tap never reaches the delay, so nothing is drawn for it.
 		var capturedSession = _session;

@@ -488,7 +488,7 @@ sealed class SettingsWindow : Window
         bool pro = _shell.Pro.HasPro;
         // The Living sky text depends on the Living sky theme being chosen; any other scene gets the
         // hint to choose it.
-        bool liveFree = look.Theme == Core.Appearance.OrielTheme.LivingSky;
+        bool livingSkyChosen = look.Theme == Core.Appearance.OrielTheme.LivingSky;
         return Page(
             Caption("SCENE"),
             ThemeGallery(look),
@@ -510,7 +510,7 @@ sealed class SettingsWindow : Window
             Caption("ORIEL PRO"),
             Group(
                 ProToggle("Living sky",
-                    liveFree
+                    livingSkyChosen
                         ? "The sky follows the real day: dawn, daylight, dusk, night."
                         : "Choose the Living sky scene to have it follow your day.",
                     pro, look.DynamicWallpaper,

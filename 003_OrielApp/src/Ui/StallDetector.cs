@@ -21,7 +21,7 @@ internal static class StallDetector
 
     public static void Start(DispatcherQueue ui)
     {
-        var liveLog = new Thread(() =>
+        var watcher = new Thread(() =>
         {
             while (true)
             {
@@ -60,6 +60,6 @@ internal static class StallDetector
             Priority = ThreadPriority.BelowNormal,
         };
 
-        liveLog.Start();
+        watcher.Start();
     }
 }

@@ -83,26 +83,26 @@ internal sealed class SkyLifeController : IDisposable
         if (_sky() == WallpaperVariant.Night)
         {
             // A shooting star: a pure bright line over the night, down a path that always descends.
-            var leftward = _rng.NextDouble() < 0.5;
+            var fromLeft = _rng.NextDouble() < 0.5;
             // A star starting on the left half travels rightwards and one on the right travels
             // leftwards, so the path stays mostly on screen.
-            _starX = d.Bounds.Left + d.Bounds.Width * (leftward
+            _starX = d.Bounds.Left + d.Bounds.Width * (fromLeft
                 ? 0.15 + _rng.NextDouble() * 0.4
                 : 0.45 + _rng.NextDouble() * 0.4);
             _starY = d.WorkArea.Top + d.Bounds.Height * (0.05 + _rng.NextDouble() * 0.18);
             // 14 to 30 degrees below horizontal; the sine is positive, so the star always moves
             // down.
             var angle = (14 + _rng.NextDouble() * 16) * Math.PI / 180.0;
-            _starDx = Math.Cos(angle) * (leftward ? 1 : -1);
+            _starDx = Math.Cos(angle) * (fromLeft ? 1 : -1);
             _starDy = Math.Sin(angle);
             _starT = 0;
             _flock = null;
         }
         else
         {
-            var leader = _sky() is WallpaperVariant.Dawn or WallpaperVariant.Dusk;
+            var twilight = _sky() is WallpaperVariant.Dawn or WallpaperVariant.Dusk;
             // Dawn and dusk use the larger range for both values passed to the flock.
-            _flock = leader ? Flock.Create(_rng, d.Scale, 0.4, 0.55) : Flock.Create(_rng, d.Scale, 0.12, 0.34);
+            _flock = twilight ? Flock.Create(_rng, d.Scale, 0.4, 0.55) : Flock.Create(_rng, d.Scale, 0.12, 0.34);
             _starT = -1;
         }
         _frame.Start();

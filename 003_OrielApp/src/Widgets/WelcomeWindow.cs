@@ -147,8 +147,7 @@ internal sealed class WelcomeWindow : Window
         // Their own picture, added once, the first time the greeting is shown.
         if (_card.Child is Grid row && row.Children.Count == 1)
         {
-            var face = Avatar.Make(52);
-            row.Children.Insert(0, face);
+            row.Children.Insert(0, Avatar.Make(52));
         }
 
         var screen = Displays.Primary();
