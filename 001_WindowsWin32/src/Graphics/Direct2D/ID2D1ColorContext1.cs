@@ -192,7 +192,7 @@ internal unsafe partial struct ID2D1ColorContext1 : IVTable<ID2D1ColorContext1, 
 		// An empty span gives a null pointer and a size of zero to the native call.
 		fixed (byte* profile2 = &profile.GetPinnableReference())
 		{
-			GetProfile(profile2, (uint)profile.Length);
+			GetProfile(profile2, (uint)profile.Length).ThrowOnFailure();
 		}
 	}
 

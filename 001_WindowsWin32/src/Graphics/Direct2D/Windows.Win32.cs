@@ -463,13 +463,12 @@ namespace Windows.Win32.Graphics.Direct2D
 
         /// <summary>
         /// The out variable is pinned so that the callee can write the count through a stable
-        /// address. This wrapper does not check the returned HRESULT, so count holds whatever the
-        /// callee wrote.
+        /// address. A failed HRESULT is thrown as an exception.
         /// </summary>
         internal void GetSegmentCount(out uint count)
         {
             fixed (uint* countLocal = &count)
-                GetSegmentCount(countLocal);
+                GetSegmentCount(countLocal).ThrowOnFailure();
         }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
@@ -489,13 +488,13 @@ namespace Windows.Win32.Graphics.Direct2D
         }
 
         /// <summary>
-        /// The out variable is pinned in the same way as in GetSegmentCount. No HRESULT check is
-        /// made here either.
+        /// The out variable is pinned in the same way as in GetSegmentCount, and a failure is thrown
+        /// the same way.
         /// </summary>
         internal void GetFigureCount(out uint count)
         {
             fixed (uint* countLocal = &count)
-                GetFigureCount(countLocal);
+                GetFigureCount(countLocal).ThrowOnFailure();
         }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
