@@ -34,7 +34,7 @@ public static class FullscreenDetector
         var style = User32.GetWindowLongPtrW(hwnd, User32.GWL_STYLE);
         // Only a maximized window that still has both caption bits is excluded; a maximized window
         // without a caption falls through to the size test.
-        if ((style & 0xC00000 /*WS_CAPTION*/) == 0xC00000 && User32.IsZoomed(hwnd)) return false;
+        if ((style & Hosting.NativeMethods.WS_CAPTION) == Hosting.NativeMethods.WS_CAPTION && User32.IsZoomed(hwnd)) return false;
 
         if (!User32.GetWindowRect(hwnd, out var r)) return false;
         // With the nearest-monitor flag, a window off every screen is still measured against a
